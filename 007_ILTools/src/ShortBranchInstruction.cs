@@ -1,0 +1,15 @@
+namespace ILTools
+{
+    public class ShortBranchInstruction : Instruction
+    {
+        /// <summary>
+        /// A signed single byte, so the value lies in -128..127.
+        /// </summary>
+        private sbyte targetOffset;
+
+        public override void Accept(IInstructionVisitor vistor)
+        {
+            vistor.VisitShortInlineBrTargetInstruction(this);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace ILTools
+{
+    public class SignatureInstruction : Instruction
+    {
+        private ITokenResolver resolver;
+        private int token;
+        private byte[] m_signature;
+
+        /// <summary>
+        /// Stores only the token and resolver; no signature bytes are read here.
+        /// </summary>
+        public SignatureInstruction(int offset, System.Reflection.Emit.OpCode opCode, int token, ITokenResolver resolver) : base(offset, opCode)
+        {
+            SignatureInstruction instruction = this;
+            this.resolver = resolver;
+            instruction.token = token;
+        }
+    }
+}
