@@ -1,4 +1,5 @@
 using System;
+using App.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;

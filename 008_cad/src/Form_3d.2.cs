@@ -1,4 +1,5 @@
 using System;
+using App.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
@@ -502,14 +503,14 @@ namespace cad
                 if (JC_TYPE == "板式直柱斜坡底板基础" || JC_TYPE == "板式斜柱斜坡底板基础")
                 {
 
-                    // A water level deeper than the column below the ground plane plus all steps
-                    // lies under the foundation, so the plane is drawn with a 0.1 hole instead of
+                    // A water level deeper than the column below the ground plane plus the sloped base
+                    // (H1 + H2) lies under the foundation, so the plane is drawn with a 0.1 hole instead of
                     // one cut to the column width cw.
-                    if (dxs_g * 1000.0 > (ch - eh) + ajh[TJN - 1])
+                    if (dxs_g * 1000.0 > (ch - eh) + (H1 + H2))
                         _swx(new Vector3(v3.X - eh * ax, v3.Y - eh * ay, v3.Z - eh - dxs_g * 1000), "FANG", L1, L1, 0.1, dxs_g);
                     else
-                        _swx(new Vector3(v3.X - eh * ax, v3.Y - eh * ay, v3.Z - eh - dxs_g * 1000), "FANG", L1, jl[TJN - 1], cw, dxs_g);
-                    if (dxs_d * 1000.0 > (ch - eh) + ajh[TJN - 1])
+                        _swx(new Vector3(v3.X - eh * ax, v3.Y - eh * ay, v3.Z - eh - dxs_g * 1000), "FANG", L1, L1, cw, dxs_g);
+                    if (dxs_d * 1000.0 > (ch - eh) + (H1 + H2))
                         _swx(new Vector3(v3.X - eh * ax, v3.Y - eh * ay, v3.Z - eh - dxs_d * 1000), "FANG", L1, L1, 0.1, dxs_d);
                     else
                         _swx(new Vector3(v3.X - eh * ax, v3.Y - eh * ay, v3.Z - eh - dxs_d * 1000), "FANG", L1, L1, cw, dxs_d);
