@@ -19,9 +19,14 @@ public class CadTests
     /// <summary>True when a node of the view covers exactly x0..x1 across and z0..z1 up.</summary>
     internal static bool Drawn(Form_3d form, double x0, double x1, double z0, double z1)
     {
-        return View(form).Nodes.Any(n => n.Shape != null && n.Shape.Min != null
+        return View(form).Nodes.Any(n => Drawn(n, x0, x1, z0, z1));
+    }
+
+    internal static bool Drawn(SceneNode n, double x0, double x1, double z0, double z1)
+    {
+        return n.Shape != null && n.Shape.Min != null
             && Math.Abs(n.Shape.Min.X - x0) < 0.5 && Math.Abs(n.Shape.Max.X - x1) < 0.5
-            && Math.Abs(n.Shape.Min.Z - z0) < 0.5 && Math.Abs(n.Shape.Max.Z - z1) < 0.5);
+            && Math.Abs(n.Shape.Min.Z - z0) < 0.5 && Math.Abs(n.Shape.Max.Z - z1) < 0.5;
     }
 
     /// <summary>Runs action and closes the message box it shows; returns that box's caption, or null.</summary>
