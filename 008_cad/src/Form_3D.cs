@@ -430,8 +430,8 @@ namespace cad
                     line = sr.ReadLine();
                     textBox_zzzjsl.Text = line.Remove(0, line.LastIndexOf("=") + 1);
                     rn = Convert.ToDouble(line.Remove(0, line.LastIndexOf("=") + 1));
-                    // Only the straight half-dug type stores anchor-bolt lines here. The inclined
-                    // variant ends after the column rebar.
+                    // Only the straight half-dug type stores anchor-bolt lines here. Both variants
+                    // then end with the stirrup lines.
                     if (JC_TYPE == "半掏挖直柱基础")
                     {
                         //底脚螺栓
@@ -453,6 +453,21 @@ namespace cad
                         textBox_dszl.Text = line.Remove(0, line.LastIndexOf("=") + 1);
                         Bolt_Type = line.Remove(0, line.LastIndexOf("=") + 1);
                     }
+                    //锚栓箍筋、主柱箍筋，两种半掏挖都有
+                    line = sr.ReadLine();
+                    textBox_dsgjzj.Text = line.Remove(0, line.LastIndexOf("=") + 1);
+                    bhd = Convert.ToDouble(line.Remove(0, line.LastIndexOf("=") + 1));
+                    line = sr.ReadLine();
+                    textBox_dsgjsl.Text = line.Remove(0, line.LastIndexOf("=") + 1);
+                    bhn = Convert.ToDouble(line.Remove(0, line.LastIndexOf("=") + 1));
+                    line = sr.ReadLine();
+                    bhi = Convert.ToDouble(line.Remove(0, line.LastIndexOf("=") + 1));
+                    line = sr.ReadLine();
+                    textBox_zjgjsl.Text = line.Remove(0, line.LastIndexOf("=") + 1);
+                    rhn = Convert.ToDouble(line.Remove(0, line.LastIndexOf("=") + 1));
+                    line = sr.ReadLine();
+                    textBox_zjgjzj.Text = line.Remove(0, line.LastIndexOf("=") + 1);
+                    rhd = Convert.ToDouble(line.Remove(0, line.LastIndexOf("=") + 1));
                 }
                 //岩石嵌固1、岩石嵌固高柱
                 else if (JC_TYPE == "岩石基础-嵌固式1" || JC_TYPE == "岩石基础-嵌固高柱")

@@ -22,9 +22,10 @@ namespace cad
         {
             // The file is overwritten, not appended, and written as UTF-8 because keys such as α1
             // are not ASCII.
-            StreamWriter sw = new StreamWriter(mn, false, System.Text.Encoding.UTF8);
+            StreamWriter sw = null;
             try
             {
+                sw = new StreamWriter(mn, false, System.Text.Encoding.UTF8);
                 sw.WriteLine("TYPE=" + JC_TYPE);
                 if (JC_TYPE == "台阶基础" || JC_TYPE == "台阶基础(窄基塔)" || JC_TYPE == "板式直柱基础" || JC_TYPE == "板式斜柱基础" || JC_TYPE == "板式直柱斜坡底板基础" || JC_TYPE == "板式斜柱斜坡底板基础")
                 {
@@ -68,7 +69,7 @@ namespace cad
                         sw.WriteLine("Sn2=" + textBox_dbzjsl.Text);
                         sw.WriteLine("Dl=" + textBox_dck.Text);
                         sw.WriteLine("Dh=" + textBox_dcg.Text);
-                        if (JC_TYPE == "板式直柱基础" || JC_TYPE == "板式斜柱基础" || JC_TYPE == "板式直柱斜坡底板基础" || JC_TYPE == "板式斜柱斜坡底板基础")
+                        if (JC_TYPE == "板式直柱基础" || JC_TYPE == "板式斜柱基础")
                         {
                             sw.WriteLine("Jljd=" + textBox_jljzj.Text);
                             sw.WriteLine("Jljn=" + textBox_jljsl.Text);
@@ -126,14 +127,14 @@ namespace cad
                         sw.WriteLine("K=" + comboBox_kdsl.Text);
                         sw.WriteLine("Kl=" + textBox_kdjj.Text);
                     }
-                    sw.WriteLine("S=" + textBox_zzzjzj.Text);
-                    sw.WriteLine("Sn=" + textBox_zzzjsl.Text);
                     if (JC_TYPE == "半掏挖斜柱基础")
                     {
                         sw.WriteLine("α1=" + textBox_zmpd.Text);
                         sw.WriteLine("α2=" + textBox_cmpd.Text);
                     }
-                    else
+                    sw.WriteLine("S=" + textBox_zzzjzj.Text);
+                    sw.WriteLine("Sn=" + textBox_zzzjsl.Text);
+                    if (JC_TYPE != "半掏挖斜柱基础")
                     {
                         sw.WriteLine("B=" + textBox_dszj.Text);
                         sw.WriteLine("Bn=" + textBox_dssl.Text);
@@ -179,7 +180,7 @@ namespace cad
                     sw.WriteLine("L1=" + 100);
                     sw.WriteLine("BS=" + textBox_dszl.Text);
                 }
-                else if (JC_TYPE == "岩石基础-承台式" || JC_TYPE == "低承台桩基础" || JC_TYPE == "低承台桩基础(窄基塔)" || JC_TYPE == "高承台桩基础" || JC_TYPE == "板桩复合直柱基础")
+                else if (JC_TYPE == "岩石基础-承台式" || JC_TYPE == "低承台桩基础" || JC_TYPE == "低承台桩基础(窄基塔)" || JC_TYPE == "高承台桩基础" || JC_TYPE == "板桩复合直柱基础" || JC_TYPE == "低承台桩斜柱基础")
                 {
                     sw.WriteLine("H1=" + textBox_Zhug.Text);
                     sw.WriteLine("H2=" + textBox_ysctg.Text);
@@ -207,25 +208,34 @@ namespace cad
                     sw.WriteLine("Sn=" + textBox_zzzjsl.Text);
                     sw.WriteLine("S1=" + textBox_tjzjzj.Text);
                     sw.WriteLine("Sn1=" + textBox_tjzjsl.Text);
-                    if (JC_TYPE == "低承台桩基础" || JC_TYPE == "低承台桩基础(窄基塔)" || JC_TYPE == "高承台桩基础" || JC_TYPE == "板桩复合直柱基础")
+                    if (JC_TYPE == "低承台桩基础" || JC_TYPE == "低承台桩基础(窄基塔)" || JC_TYPE == "高承台桩基础" || JC_TYPE == "板桩复合直柱基础" || JC_TYPE == "低承台桩斜柱基础")
                     {
                         sw.WriteLine("S2=" + textBox_dbzjzj.Text);
                         sw.WriteLine("Sn2=" + textBox_dbzjsl.Text);
                     }
-                    sw.WriteLine("B=" + textBox_dszj.Text);
-                    sw.WriteLine("BN=" + textBox_dssl.Text);
-                    sw.WriteLine("BJ=" + textBox_dsjj.Text);
-                    sw.WriteLine("BL=" + textBox_dscd.Text);
-                    sw.WriteLine("BL1=" + 150);
-                    sw.WriteLine("BS=" + textBox_dszl.Text);
-                    sw.WriteLine("Bhd=" + textBox_dsgjzj.Text);
-                    sw.WriteLine("Bhn=" + textBox_dsgjsl.Text);
-                    sw.WriteLine("Bhi=" + 200);
-                    sw.WriteLine("Rhn=" + textBox_zjgjsl.Text);
-                    sw.WriteLine("Rhd=" + textBox_zjgjzj.Text);
-                    // Caps always save zero slopes, so their columns are stored as straight.
-                    sw.WriteLine("α1=" + 0);
-                    sw.WriteLine("α2=" + 0);
+                    // The inclined low cap stores only its two slopes, which have no boxes.
+                    if (JC_TYPE == "低承台桩斜柱基础")
+                    {
+                        sw.WriteLine("α1=" + axx);
+                        sw.WriteLine("α2=" + ayy);
+                    }
+                    else
+                    {
+                        sw.WriteLine("B=" + textBox_dszj.Text);
+                        sw.WriteLine("BN=" + textBox_dssl.Text);
+                        sw.WriteLine("BJ=" + textBox_dsjj.Text);
+                        sw.WriteLine("BL=" + textBox_dscd.Text);
+                        sw.WriteLine("BL1=" + 150);
+                        sw.WriteLine("BS=" + textBox_dszl.Text);
+                        sw.WriteLine("Bhd=" + textBox_dsgjzj.Text);
+                        sw.WriteLine("Bhn=" + textBox_dsgjsl.Text);
+                        sw.WriteLine("Bhi=" + 200);
+                        sw.WriteLine("Rhn=" + textBox_zjgjsl.Text);
+                        sw.WriteLine("Rhd=" + textBox_zjgjzj.Text);
+                        // Caps always save zero slopes, so their columns are stored as straight.
+                        sw.WriteLine("α1=" + 0);
+                        sw.WriteLine("α2=" + 0);
+                    }
                     if (JC_TYPE == "低承台桩基础(窄基塔)")
                     {
                         sw.WriteLine("gkz=" + textBox_zmgk.Text);
@@ -289,6 +299,54 @@ namespace cad
                     sw.WriteLine("Bhn=" + textBox_dsgjsl.Text);
                     sw.WriteLine("Bhi=" + 200);
                 }
+                // These two types fill fields only, so the fields are written back.
+                else if (JC_TYPE == "装配式基础")
+                {
+                    sw.WriteLine("H1=" + H1);
+                    sw.WriteLine("Zj=" + Zj);
+                    sw.WriteLine("T=" + eh);
+                    sw.WriteLine("Nb=" + Nb);
+                    sw.WriteLine("Bb=" + Bb);
+                    sw.WriteLine("Lb=" + Lb);
+                    sw.WriteLine("Hb=" + Hb);
+                    sw.WriteLine("Sb=" + Sb);
+                    sw.WriteLine("Nl=" + Nl);
+                    sw.WriteLine("Bl=" + Bl);
+                    sw.WriteLine("Ll=" + Ll);
+                    sw.WriteLine("Hl=" + Hl);
+                    sw.WriteLine("Sl=" + Sl);
+                    sw.WriteLine("Bf=" + Bf);
+                }
+                else if (JC_TYPE == "螺旋锚基础")
+                {
+                    sw.WriteLine("Mgn=" + Mgn);
+                    sw.WriteLine("Mgl=" + Mgl);
+                    sw.WriteLine("Mgr=" + Mgr);
+                    sw.WriteLine("Mgt=" + Mgt);
+                    sw.WriteLine("Mgd=" + Mgd);
+                    sw.WriteLine("Mglt=" + Mglt);
+                    sw.WriteLine("Mgj=" + Mgj);
+                    for (int i = 0; i < Mgn; i++)
+                        sw.WriteLine("Qx" + (i + 1) + "=" + MgQx[i]);
+                    sw.WriteLine("Mpn=" + Mpn);
+                    for (int i = 0; i < Mpn; i++)
+                    {
+                        sw.WriteLine("Mppj" + (i + 1) + "=" + Mppj[i]);
+                        sw.WriteLine("Mpt" + (i + 1) + "=" + Mpt[i]);
+                        sw.WriteLine("Mplj" + (i + 1) + "=" + Mplj[i]);
+                        sw.WriteLine("Mph" + (i + 1) + "=" + Mph[i]);
+                    }
+                    sw.WriteLine("Bl=" + Bl);
+                    sw.WriteLine("Bh=" + Bh);
+                    if (Mgn != 1)
+                    {
+                        sw.WriteLine("ctl=" + ctl);
+                        sw.WriteLine("cth=" + cth);
+                        sw.WriteLine("ggzr=" + ggzr);
+                        sw.WriteLine("ggzt=" + ggzt);
+                        sw.WriteLine("ggzh=" + ggzh);
+                    }
+                }
                 // A type matching none of the branches still gets a file that holds only the TYPE
                 // line.
                 sw.Close();
@@ -296,7 +354,7 @@ namespace cad
             catch
             {
                 MessageBox.Show("保存文件出错，请检查填写数据是否正确！", "保存基础绘图数据文件", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                sw.Close();
+                sw?.Close();
             }
         }
 
