@@ -1,0 +1,45 @@
+// Stand-in for the rest of the CAD host's type library that 003_CydeVel declares: the types that
+// its members only name, as parameters or results. Their members and values live in the host,
+// which is not rebuilt; nothing here calls them.
+namespace CydeVel
+{
+    public interface IDalvivoObjectEvents_Event
+    {
+    }
+
+    public interface IDalvivoLight
+    {
+    }
+
+    public interface DalvivoDictionary
+    {
+    }
+
+    public interface DalvivoDatabase
+    {
+    }
+
+    public interface DalvivoAcCmColor
+    {
+    }
+
+    public interface DalvivoHyperlinks
+    {
+    }
+
+    public enum GcExtendOption
+    {
+    }
+
+    public enum GcUnderlayLayerOverrideType
+    {
+    }
+
+    public enum DALVIVO_LWEIGHT
+    {
+    }
+
+    public enum DALVIVO_COLOR
+    {
+    }
+}
