@@ -9,7 +9,17 @@ namespace ILTools
         /// </summary>
         private byte int8;
 
+        public ByteInstruction(int offset, System.Reflection.Emit.OpCode opCode, byte int8) : base(offset, opCode)
+        {
+            this.int8 = int8;
+        }
+
         public byte Byte =>
             this.int8;
+
+        public override void Accept(IInstructionVisitor vistor)
+        {
+            vistor.VisitShortInlineIInstruction(this);
+        }
     }
 }

@@ -8,6 +8,12 @@ namespace ILTools
         private int token;
         private FieldInfo m_field;
 
+        public FieldInstruction(int offset, System.Reflection.Emit.OpCode opCode, int token, ITokenResolver resolver) : base(offset, opCode)
+        {
+            this.resolver = resolver;
+            this.token = token;
+        }
+
         /// <summary>
         /// Returns the raw token, so reading it never calls the resolver.
         /// </summary>

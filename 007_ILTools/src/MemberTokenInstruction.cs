@@ -11,7 +11,14 @@ namespace ILTools
         private int token;
         private MemberInfo m_token;
 
-        public int Token { get; }
+        public MemberTokenInstruction(int offset, System.Reflection.Emit.OpCode opCode, int token, ITokenResolver resolver) : base(offset, opCode)
+        {
+            this.resolver = resolver;
+            this.token = token;
+        }
+
+        public int Token =>
+            this.token;
 
         public override void Accept(IInstructionVisitor vistor)
         {

@@ -27,6 +27,13 @@ namespace ILTools
             }
         }
 
-        public ulong Offset { get; }
+        public unsafe ulong Offset =>
+            (ulong) this.obj->Offset;
+
+        /// <summary>
+        /// The image base plus this header's offset: where the header's data lies.
+        /// </summary>
+        public unsafe byte* GetAsPointer() =>
+            this.memory + this.obj->Offset;
     }
 }

@@ -15,5 +15,10 @@ namespace ILTools
             this.resolver = resolver;
             instruction.token = token;
         }
+
+        public override void Accept(IInstructionVisitor vistor)
+        {
+            vistor.VisitInlineSigInstruction(this);
+        }
     }
 }

@@ -8,6 +8,12 @@ namespace ILTools
         private int token;
         private string m_string;
 
+        public StringInstruction(int offset, System.Reflection.Emit.OpCode opCode, int token, ITokenResolver resolver) : base(offset, opCode)
+        {
+            this.resolver = resolver;
+            this.token = token;
+        }
+
         public string String
         {
             get
@@ -23,6 +29,12 @@ namespace ILTools
             }
         }
 
-        public int Token { get; }
+        public int Token =>
+            this.token;
+
+        public override void Accept(IInstructionVisitor vistor)
+        {
+            vistor.VisitInlineStringInstruction(this);
+        }
     }
 }

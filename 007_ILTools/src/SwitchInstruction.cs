@@ -33,5 +33,10 @@ namespace ILTools
                 return this.m_targetOffsets;
             }
         }
+
+        public override void Accept(IInstructionVisitor vistor)
+        {
+            vistor.VisitInlineSwitchInstruction(this);
+        }
     }
 }

@@ -8,6 +8,12 @@ namespace ILTools
         private int token;
         private Type m_type;
 
+        public TypeInstruction(int offset, System.Reflection.Emit.OpCode opCode, int token, ITokenResolver resolver) : base(offset, opCode)
+        {
+            this.resolver = resolver;
+            this.token = token;
+        }
+
         public Type Type
         {
             get
@@ -19,6 +25,11 @@ namespace ILTools
                 }
                 return this.m_type;
             }
+        }
+
+        public override void Accept(IInstructionVisitor vistor)
+        {
+            vistor.VisitInlineTypeInstruction(this);
         }
     }
 }
