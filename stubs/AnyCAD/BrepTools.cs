@@ -104,8 +104,6 @@ namespace AnyCAD.Platform
 
         public TopoShape MakeCompound(TopoShape a, TopoShape b) { return Union(a, b); }
 
-        public TopoShape MakeCompound(TopoShapeGroup group) { return MakeWire(group); }
-
         public TopoShape MakeLoft(TopoShape a, TopoShape b, bool solid) { return Union(a, b); }
 
         /// <summary>The path swept by the profile: the path's extent grown by the profile's radius.</summary>

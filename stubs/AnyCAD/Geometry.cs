@@ -30,20 +30,20 @@ namespace AnyCAD.Platform
 
     public class Vector2
     {
-        public double X, Y;
+        internal double X, Y;
         public Vector2(double x, double y) { X = x; Y = y; }
     }
 
     public class ColorValue
     {
-        public float R, G, B, A;
+        internal float R, G, B, A;
         public ColorValue(float r, float g, float b) : this(r, g, b, 1f) { }
         public ColorValue(float r, float g, float b, float a) { R = r; G = g; B = b; A = a; }
     }
 
     public class Coordinate3
     {
-        public Vector3 Origin, X, Y, Z;
+        internal Vector3 Origin, X, Y, Z;
         public Coordinate3(Vector3 origin, Vector3 x, Vector3 y, Vector3 z) { Origin = origin; X = x; Y = y; Z = z; }
     }
 

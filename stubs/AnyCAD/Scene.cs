@@ -6,14 +6,14 @@ namespace AnyCAD.Platform
 {
     public class Path
     {
-        public string Value;
+        internal string Value;
         public Path(string value) { Value = value; }
     }
 
     public class Texture
     {
-        public string Name;
-        public Path FilePath;
+        internal string Name;
+        internal Path FilePath;
         public void SetName(string name) { Name = name; }
         public void SetFilePath(Path path) { FilePath = path; }
     }
@@ -24,10 +24,10 @@ namespace AnyCAD.Platform
 
     public class FaceStyle
     {
-        public ColorValue Color;
-        public bool Transparent;
-        public Texture Texture;
-        public PhongMaterial Material;
+        internal ColorValue Color;
+        internal bool Transparent;
+        internal Texture Texture;
+        internal PhongMaterial Material;
         public void SetColor(ColorValue color) { Color = color; }
         public void SetTransparent(bool transparent) { Transparent = transparent; }
         public void SetTexture(int unit, Texture texture) { Texture = texture; }
@@ -36,7 +36,7 @@ namespace AnyCAD.Platform
 
     public class Font
     {
-        public int CharHeight, CharWidth;
+        internal int CharHeight, CharWidth;
         public void SetCharHeight(int height) { CharHeight = height; }
         public void SetCharWdith(int width) { CharWidth = width; }
         public void Update() { }
@@ -56,14 +56,14 @@ namespace AnyCAD.Platform
 
     public class ElementId
     {
-        public int Value;
+        internal int Value;
         public ElementId(int value) { Value = value; }
     }
 
     /// <summary>A node of the scene; Shape is the extent it covers in the scene, if any.</summary>
     public class SceneNode
     {
-        public FaceStyle FaceStyle;
+        internal FaceStyle FaceStyle;
         public virtual TopoShape Shape { get; internal set; }
         public void SetFaceStyle(FaceStyle style) { FaceStyle = style; }
     }
@@ -72,7 +72,7 @@ namespace AnyCAD.Platform
     {
         RenderableEntity entity;
         Matrix4 transform = new MatrixBuilder().MakeScale(1, 1, 1);
-        public ElementId Id;
+        internal ElementId Id;
 
         public void SetEntity(RenderableEntity e) { entity = e; }
         public void SetId(ElementId id) { Id = id; }
@@ -91,9 +91,10 @@ namespace AnyCAD.Platform
 
     public class TextNode : SceneNode
     {
-        public string FontName, Text;
-        public ColorValue TextColor;
-        public Vector2 Offset;
+        internal string FontName;
+        public string Text { get; private set; }
+        internal ColorValue TextColor;
+        internal Vector2 Offset;
         public void SetFontName(string name) { FontName = name; }
         public void SetPosition(Vector3 p) { Shape = new TopoShape().Cover(p); }
         public void SetText(string text) { Text = text; }
