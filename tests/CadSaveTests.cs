@@ -10,14 +10,9 @@ public class CadSaveTests
 {
     static string[] Boxes(Form_3d form)
     {
-        return Controls(form).Where(c => c is TextBox || c is ComboBox).Select(c => c.Name + "=" + c.Text)
+        return All(form).Where(c => c is TextBox || c is ComboBox).Select(c => c.Name + "=" + c.Text)
             .Concat(Find<DataGridView>(form, "dataGridView_Tj").Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>().Select(c => "" + c.Value)))
             .ToArray();
-    }
-
-    static System.Collections.Generic.IEnumerable<Control> Controls(Control c)
-    {
-        return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
     }
 
     static string[] Extents(Form_3d form)

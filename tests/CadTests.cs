@@ -50,7 +50,7 @@ public class CadTests
     {
         using (var form = new Form_3d())
         {
-            Assert.Equal(58, Count<TextBox>(form));
+            Assert.Equal(58, All(form).OfType<TextBox>().Count());
             Assert.Equal(new[] { "方形", "圆形" }, Find<ComboBox>(form, "comboBox_ctzzfy").Items.Cast<string>());
             Assert.Equal(2, Find<DataGridView>(form, "dataGridView_Tj").Columns.Count);
             Assert.NotNull(View(form));
@@ -58,7 +58,11 @@ public class CadTests
         }
     }
 
-    static int Count<T>(Control c) { return c.Controls.Cast<Control>().Sum(x => (x is T ? 1 : 0) + Count<T>(x)); }
+    /// <summary>Every control under c, at any depth.</summary>
+    internal static System.Collections.Generic.IEnumerable<Control> All(Control c)
+    {
+        return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+    }
 
     [Fact]
     public void OpeningAStepModelFillsItsBoxesAndDrawsItsSteps()

@@ -24,10 +24,9 @@ namespace Common_File1
         /// </summary>
         public void readfcft(string hnt, out double fc, out double ft, out double ec)
         {
-            int i = Array.IndexOf(Enum.GetNames(typeof(ConcreteType)), hnt);
+            int i = Grade(typeof(ConcreteType), hnt, "混凝土强度等级");
             if (i < 0)
             {
-                MessageBox.Show("混凝土强度等级 " + hnt + " 有误，请核对", "材料强度", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 fc = ft = ec = ftk = 0;
                 return;
             }
@@ -35,6 +34,18 @@ namespace Common_File1
             ft = Ft[i];
             ec = Ec[i];
             ftk = Ftk[i];
+        }
+
+        /// <summary>
+        /// The index of grade among the names the enum grades lists; an unknown grade shows an
+        /// error and gives -1.
+        /// </summary>
+        internal static int Grade(Type grades, string grade, string what)
+        {
+            int i = Array.IndexOf(Enum.GetNames(grades), grade);
+            if (i < 0)
+                MessageBox.Show(what + " " + grade + " 有误，请核对", "材料强度", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return i;
         }
     }
 
@@ -54,10 +65,9 @@ namespace Common_File1
         /// </summary>
         public void readfyfyp(string gj, out double fy, out double fyp, out double es, out double fyk)
         {
-            int i = Array.IndexOf(Enum.GetNames(typeof(SteelType)), gj);
+            int i = Dhnt.Grade(typeof(SteelType), gj, "钢筋牌号");
             if (i < 0)
             {
-                MessageBox.Show("钢筋牌号 " + gj + " 有误，请核对", "材料强度", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 fy = fyp = es = fyk = 0;
                 return;
             }
