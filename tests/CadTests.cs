@@ -102,6 +102,23 @@ public class CadTests
     }
 
     [Fact]
+    public void AModelOpenedAfterAnotherIsDrawnFromItsOwnFileOnly()
+    {
+        using (var form = new Form_3d())
+        {
+            form._读Mod(Data("step.mod"));
+            form._读Mod(Data("slab_inclined.mod"));
+            Assert.DoesNotContain(View(form).Nodes.OfType<TextNode>(), t => t.Text.StartsWith("水位线"));
+            form._读Mod(Data("half_inclined.mod"));
+            form._读Mod(Data("half.mod"));
+            Assert.True(Drawn(form, -500, 500, -3000, 0));
+            // half.mod's 36 bolts on a 300 square, 1200 long, are not drawn in the cap
+            form._读Mod(Data("cap_inclined.mod"));
+            Assert.False(Drawn(form, -168, -132, -100, 1100));
+        }
+    }
+
+    [Fact]
     public void OpeningASlopedSlabDrawsItsBaseWaterAndOneBlockPerSoilLayer()
     {
         using (var form = new Form_3d())

@@ -25,9 +25,11 @@ namespace cad
             // this method instead of showing the error box below. It is closed by hand on both the
             // success path and the catch path.
             StreamReader sr = new StreamReader(str, Encoding.UTF8);
-            // Dh is zeroed up front because only the slab-type branches read it. For every other
-            // type a value left over from a previously loaded file would otherwise survive.
+            // Dh is zeroed up front because only the slab-type branches read it, and dxs because a
+            // model with no .dat beside it reads no water levels. For every other type a value left
+            // over from a previously loaded file would otherwise survive.
             Dh = 0;
+            dxs = 0;
             string line = "";
             try
             {
@@ -412,7 +414,7 @@ namespace cad
                     textBox_kdzj.Text = line.Remove(0, line.LastIndexOf("=") + 1);
                     Tw_D = Convert.ToDouble(line.Remove(0, line.LastIndexOf("=") + 1));
                     // Only the inclined half-dug type stores slopes. The straight variant does not
-                    // reset ax and ay, so earlier values stay in place.
+                    // reset ax and ay, so earlier values stay in place; _绘图 draws its column straight.
                     if (JC_TYPE == "半掏挖斜柱基础")
                     {
                         //主柱偏斜度

@@ -92,9 +92,9 @@ namespace cad
                 || JC_TYPE == "半掏挖直柱基础" || JC_TYPE == "半掏挖斜柱基础")
             {
                 //主柱，保护墙以下柱，扩底，对应柱
-                bool btw = JC_TYPE == "半掏挖直柱基础" || JC_TYPE == "半掏挖斜柱基础";
+                bool btw = JC_TYPE == "半掏挖直柱基础" || JC_TYPE == "半掏挖斜柱基础", xie = JC_TYPE == "半掏挖斜柱基础";
                 double d = btw ? Tw_d1 : Tw_d, depth = btw ? ch + H4 : ch;
-                _Zhu_Yuan(v3, Tw_d, ch, btw ? ax : 0, btw ? ay : 0, tmd);
+                _Zhu_Yuan(v3, Tw_d, ch, xie ? ax : 0, xie ? ay : 0, tmd);
                 if (btw)
                     _Zhu_Yuan(new Vector3(0, 0, -ch), Tw_d1, H4, 0, 0, tmd);
                 for (int m = 0; m < (btw ? 1 : Kn); m++)
@@ -122,11 +122,11 @@ namespace cad
             else if (JC_TYPE == "岩石基础-承台式" || JC_TYPE == "低承台桩基础" || JC_TYPE == "低承台桩基础(窄基塔)" || JC_TYPE == "高承台桩基础"
                 || JC_TYPE == "板桩复合直柱基础" || JC_TYPE == "低承台桩斜柱基础")
             {
-                //锚孔按网格布置，角上锚孔落在网格边上：边长为(每边孔数-1)倍间距
+                //锚孔按网格布置，角上锚孔落在网格边上：边长为(每边孔数-1)倍间距；低承台桩斜柱无地脚螺栓
                 int n = mk_n == 162 ? 5 : (int)Math.Ceiling(Math.Sqrt(mk_n == 161 ? 16 : mk_n));
                 double span = (n - 1) * JJ;
                 bool xz = JC_TYPE == "低承台桩斜柱基础";
-                Foundation_Ct(H1, H2, H3, eh, ct_b1, ct_l1, span, span, cw, mk_d, mk_n, JJ, v3, rd, rn, rd1, rn1, boltd, bn, bw, bl, 0, xz ? axx : ax, xz ? ayy : ay);
+                Foundation_Ct(H1, H2, H3, eh, ct_b1, ct_l1, span, span, cw, mk_d, mk_n, JJ, v3, rd, rn, rd1, rn1, xz ? 0 : boltd, xz ? 0 : bn, xz ? 0 : bw, xz ? 0 : bl, 0, xz ? axx : ax, xz ? ayy : ay);
                 if (JC_TYPE == "岩石基础-承台式")
                     for (int m = 0; m < n; m++)
                         for (int j = 0; j < n; j++)
