@@ -26,6 +26,17 @@ public class CadFamilyTests
     }
 
     [Fact]
+    public void HandDugPileShaftJoinsItsTwoBells()
+    {
+        using (var form = Open("dug.mod"))
+        {
+            Assert.True(Drawn(form, -1000, 1000, -3800, -3000));
+            Assert.True(Drawn(form, -500, 500, -4500, -3800));
+            Assert.True(Drawn(form, -1000, 1000, -5300, -4500));
+        }
+    }
+
+    [Fact]
     public void DirectAnchorCapHasFourAnchorsAtItsSpacing()
     {
         using (var form = Open("anchor.mod"))
@@ -57,12 +68,12 @@ public class CadFamilyTests
             Assert.True(Drawn(form, -300, 300, -2200, 0));
             Assert.True(Drawn(form, -900, -100, -2450, -2200));
             Assert.True(Drawn(form, 100, 900, -2450, -2200));
-            Assert.Equal(3, View(form).Nodes.Count(n => Drawn(n, -200, 200, -2650, -2350)));
+            Assert.Equal(3, View(form).Nodes.Count(n => Drawn(n, -200, 200, -2650, -2450)));
         }
     }
 
     [Fact]
-    public void FramePilesStandAtTheRootOpeningWithTheirWaterLevels()
+    public void FramePilesStandAtTheRootOpeningWithTheirTieBeamsAndWaterLevels()
     {
         using (var form = Open("pile.mod"))
         {
@@ -70,6 +81,10 @@ public class CadFamilyTests
             Assert.True(Drawn(form, 1600, 2400, -8000, 0));
             Assert.True(Drawn(form, -2000, 2000, -2500, -2499.99));
             Assert.True(Drawn(form, -2000, 2000, -9500, -9499.99));
+            // tie beams 400 wide and 600 high along the four sides, their top at the ground
+            Assert.Equal(2, View(form).Nodes.Count(n => Drawn(n, -2000, 2000, -1100, -500)));
+            Assert.True(Drawn(form, -2200, -1800, -1100, -500));
+            Assert.True(Drawn(form, 1800, 2200, -1100, -500));
         }
     }
 

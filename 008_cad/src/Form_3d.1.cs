@@ -98,7 +98,12 @@ namespace cad
                 if (btw)
                     _Zhu_Yuan(new Vector3(0, 0, -ch), Tw_d1, H4, 0, 0, tmd);
                 for (int m = 0; m < (btw ? 1 : Kn); m++)
+                {
+                    //两扩底之间接柱
+                    if (m > 0)
+                        _Zhu_Yuan(new Vector3(0, 0, -depth - (m - 1) * Kl - H2), Tw_d, Kl - H2, 0, 0, tmd);
                     _Zhu_YuanTai(new Vector3(0, 0, -depth - m * Kl), d, Tw_D, H2, tmd);
+                }
                 _Zhu_Yuan(new Vector3(0, 0, -depth - (btw ? 0 : (Kn - 1) * Kl) - H2), Tw_D, H3, 0, 0, tmd);
                 if (checkBox_dm.Checked)
                     _dm(new Vector3(0, 0, -eh), "YUAN", Tw_D, Tw_D, Tw_d, 0);
@@ -143,9 +148,16 @@ namespace cad
             }
             else if (JC_TYPE == "灌注桩单桩基础" || JC_TYPE == "框架桩基础")
             {
-                //框架桩四桩立于根开处
+                //框架桩四桩立于根开处，连梁沿根开四边连接四桩，梁顶在地面
                 if (JC_TYPE == "框架桩基础")
+                {
                     tops = new double[,] { { -zmgk / 2, -cmgk / 2 }, { -zmgk / 2, cmgk / 2 }, { zmgk / 2, -cmgk / 2 }, { zmgk / 2, cmgk / 2 } };
+                    foreach (int s in new[] { -1, 1 })
+                    {
+                        _Zhu_Fang(new Vector3(0, s * cmgk / 2, -eh - lg), zmgk, lk, lg, tmd);
+                        _Zhu_Fang(new Vector3(s * zmgk / 2, 0, -eh - lg), lk, cmgk, lg, tmd);
+                    }
+                }
                 for (int m = 0; m < tops.GetLength(0); m++)
                 {
                     _Zhu_Yuan(new Vector3(tops[m, 0], tops[m, 1], 0), cw, ch, 0, 0, tmd);

@@ -336,7 +336,7 @@ namespace cad
             {
                 // Boxes step along Y by Sb + Lb from -Bl / 2. Their bottom lies Hg - eh + Hl + Hb
                 // below V3.Z.
-                new_cangti[i] = GlobalInstance.BrepTools.MakeBox(new Vector3(-Bb / 2 + V3.X, -Bl / 2 + i * (Sb + Lb) + V3.Y, -(Hg - eh + Hl + Hb) + V3.Z), new Vector3(0, 0, 1), new Vector3(Bb, Hb, Lb));
+                new_cangti[i] = GlobalInstance.BrepTools.MakeBox(new Vector3(-Bb / 2 + V3.X, -Bl / 2 + i * (Sb + Lb) + V3.Y, -(Hg - eh + Hl + Hb) + V3.Z), new Vector3(0, 0, 1), new Vector3(Bb, Lb, Hb));
                 SceneNode new_cangti_node = renderView.ShowGeometry(new_cangti[i], ++shapeId);
                 new_cangti_xgj_fs.SetColor(new ColorValue(192.0f / 255f, 192.0f / 255f, 192.0f / 255f, (float)tm));
                 new_cangti_xgj_fs.SetTransparent(true);
