@@ -65,7 +65,7 @@ public class CadTests
     }
 
     [Fact]
-    public void OpeningAStepModelFillsItsBoxesAndDrawsItsSteps()
+    public void OpeningAStepModelFillsItsBoxesAndDrawsItsStepsAndWaterLevels()
     {
         using (var form = new Form_3d())
         {
@@ -86,15 +86,7 @@ public class CadTests
             // soil 101 of class 2: one block under the ground, labelled from C_B4312.txt
             Assert.True(Drawn(form, -2000, 2000, -5200, -200));
             Assert.Contains(View(form).Nodes.OfType<TextNode>(), t => t.Text == "α = 20°，γs = 16kN/m3");
-        }
-    }
-
-    [Fact]
-    public void WaterLevelsOfTheDatFileAddTheirPlanes()
-    {
-        using (var form = new Form_3d())
-        {
-            form._读Mod(Data("step.mod"));
+            // the two water levels of step.dat
             Assert.True(Drawn(form, -1700, 1700, -1700, -1699.99));
             Assert.True(Drawn(form, -1700, 1700, -2700, -2699.99));
             Assert.Contains(View(form).Nodes.OfType<TextNode>(), t => t.Text == "水位线高度 -2.5米");
