@@ -21,6 +21,14 @@ public class CommonFileTests
         Assert.Equal(0.034193, lf.Wmax, 5);
         Assert.Equal(0, lf.Wmax_L);
         Assert.True(lf.Wmax < lf.Wlim);
+
+        // with 2 % steel and 800 kN·m the ratio is above its 0.01 floor, so the tension area counts
+        var heavy = Pile(0, 0);
+        heavy.pjlv = 0.02;
+        heavy.Mmax_Nr = 800;
+        heavy.pile_LF();
+        Assert.Equal(0.605898, heavy.Ate, 5);
+        Assert.Equal(0.05287, heavy.Wmax, 5);
     }
 
     [Fact]
@@ -29,7 +37,8 @@ public class CommonFileTests
         var lf = Pile(200, 150);
         lf.pile_LF();
         Assert.Equal(0.034193, lf.Wmax, 5);
-        Assert.Equal(0.022739, lf.Wmax_L, 5);
+        // the stress takes the tension steel As_L and the eccentricity in mm
+        Assert.Equal(0.037353, lf.Wmax_L, 5);
     }
 
     [Fact]

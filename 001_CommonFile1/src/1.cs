@@ -62,10 +62,11 @@ namespace Common_File1
             }
 
             int indexPoint = PileDataFilename.LastIndexOf('.');
+            // "a.dat" becomes "a_..."; with no dot after the first character, as in "a" or ".dat",
+            // the whole name is the stem.
+            if (indexPoint <= 0)
+                indexPoint = PileDataFilename.Length;
 
-
-            // Names are derived only when a dot follows at least one character, so "a.dat" becomes
-            // "a_..." but ".dat" derives no names.
             if (indexPoint > 0)
             {
                 string tmp_str = PileDataFilename.Substring(0, indexPoint);
@@ -221,7 +222,7 @@ namespace Common_File1
             h0 = 1000 * dd / 2 + rs;
             double alpha = 1.0;
             double tmprs = rs;
-            double ei = alpha * p_ea + tmprs;
+            double ei = alpha * p_ea * 1000 + tmprs;
             double etta = 0;
             z = (0.87 - 0.12 * (1 - etta) * (h0 / ei) * (h0 / ei)) * h0;
             if (z > 0.87 * h0)
@@ -281,11 +282,12 @@ namespace Common_File1
                 if (Peij_te_L < 0.01)
                     Peij_te_L = 0.01;
 
-                if (p_ea < rs)
-                    pep = 2 * rs - p_ea;
+                // p_ea is in m, rs in mm.
+                if (p_ea * 1000 < rs)
+                    pep = 2 * rs - p_ea * 1000;
                 else
-                    pep = rs + p_ea;
-                P_Sigma_eq_L = T * 1000 * pep / (As * (h0 - asp));
+                    pep = rs + p_ea * 1000;
+                P_Sigma_eq_L = T * 1000 * pep / (As_L * (h0 - asp));
 
                 P_Psi = 1.1 - 0.65 * P_ftk / Peij_te_L / P_Sigma_eq_L;
 
@@ -478,16 +480,16 @@ namespace Common_File1
             double bh, hh, h0x, A_bh;
             if (yx_jiao < 180)
             {
-                bh = dd * Math.Sin(pia);
-                hh = dd * Math.Cos(pia);
+                bh = dd / 2 * Math.Sin(pia);
+                hh = dd / 2 * Math.Cos(pia);
                 h0x = bh * hh;
                 A_bh = Az * yx_jiao / 360;
                 Ate = Az - A_bh + h0x;
             }
             else
             {
-                bh = Math.Abs(dd * Math.Sin(pia));
-                hh = Math.Abs(dd * Math.Cos(pia));
+                bh = Math.Abs(dd / 2 * Math.Sin(pia));
+                hh = Math.Abs(dd / 2 * Math.Cos(pia));
                 h0x = bh * hh;
                 A_bh = Az * yx_jiao / 360;
                 Ate = Az - A_bh - h0x;
