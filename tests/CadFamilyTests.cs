@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using AnyCAD.Platform;
 using cad;
 using Xunit;
@@ -33,6 +34,21 @@ public class CadFamilyTests
             Assert.True(Drawn(form, -1000, 1000, -3800, -3000));
             Assert.True(Drawn(form, -500, 500, -4500, -3800));
             Assert.True(Drawn(form, -1000, 1000, -5300, -4500));
+        }
+    }
+
+    [Fact]
+    public void StepSlabTieBarsAreInsetFromBothEdgesOfTheLowerStep()
+    {
+        using (var form = new Form_3d())
+        {
+            Find<CheckBox>(form, "checkBox_bsjlj").Checked = true;
+            form._读Mod(Data("slab_steps.mod"));
+            // 4 × 4 bent bars on the 3400 step: the first column, 150 in from its edge
+            var column = View(form).Nodes.Where(n => Drawn(n, -1658, -1442, -3874, -3458)).ToList();
+            Assert.Equal(4, column.Count);
+            Assert.Equal(-1650, column.Min(n => n.Shape.Min.Y), 0);
+            Assert.Equal(1650, column.Max(n => n.Shape.Max.Y), 0);
         }
     }
 
@@ -108,6 +124,25 @@ public class CadFamilyTests
             Assert.True(Drawn(form, -50, 50, -3950, -3800));
             Assert.True(Drawn(form, -200, 200, -1820, -1800));
             Assert.True(Drawn(form, -200, 200, -3320, -3300));
+        }
+    }
+
+    [Theory]
+    [InlineData("screw_lean.mod", 1)]
+    [InlineData("screw_two.mod", 2)]
+    public void ScrewAnchorPlatesTiltWithTheirLeaningRods(string name, int plates)
+    {
+        using (var form = Open(name))
+        {
+            // the rods lean 10° along the x = -y diagonal, so a plate square on its rod is mirrored across it
+            var found = View(form).Nodes.Where(n => n.Shape != null && n.Shape.Min != null
+                && n.Shape.Min.Z < -1800 && n.Shape.Max.Z > -1800 && n.Shape.Max.Z - n.Shape.Min.Z < 200).ToList();
+            Assert.Equal(plates, found.Count);
+            foreach (var p in found)
+            {
+                Assert.Equal(-p.Shape.Max.Y, p.Shape.Min.X, 1);
+                Assert.Equal(-p.Shape.Min.Y, p.Shape.Max.X, 1);
+            }
         }
     }
 }

@@ -185,7 +185,7 @@ namespace cad
                     {
                         EntitySceneNode thickNode = new EntitySceneNode();
                         thickNode.SetEntity(thickEntity);
-                        thickNode.SetId(new ElementId(3000 + i));
+                        thickNode.SetId(new ElementId(3000 + i * rn + j));
                         Matrix4 matrixScale = GlobalInstance.MatrixBuilder.MakeScale(1, 1, 1);
                         // The shift is in X and Y only, so every bar keeps the template's height
                         // and tilt.
@@ -228,7 +228,7 @@ namespace cad
             // closing corner do not pass through each other.
             Vector3 p1_90 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2), V3.Y + cw / 2 - (thick45 + rhd + rd / 2) + (rd + rhd) / 2, V3.Z - high + rhd);
 
-            Vector3 p2 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2), V3.Y + cw / 2 - (thick45 + rhd + rd / 2), V3.Z - 70);
+            Vector3 p2 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2), V3.Y + cw / 2 - (thick45 + rhd + rd / 2), V3.Z - high);
             Vector3 p3 = new Vector3(V3.X - cw / 2 + (thick45 + rhd + rd / 2), V3.Y + cw / 2 - (thick45 + rhd + rd / 2) + (rd + rhd) / 2, V3.Z - high);
             Vector3 p4 = new Vector3(V3.X - cw / 2 + (thick45 + rhd + rd / 2) - (rd + rhd) / 2, V3.Y + cw / 2 - (thick45 + rhd + rd / 2), V3.Z - high);
             Vector3 p5 = new Vector3(V3.X - cw / 2 + (thick45 + rhd + rd / 2), V3.Y + cw / 2 - (thick45 + rhd + rd / 2), V3.Z - high);
@@ -401,10 +401,11 @@ namespace cad
                 dishNode.SetEntity(dishEntity);
                 dishNode.SetId(new ElementId(2000 + i));
                 Matrix4 matrixScale = GlobalInstance.MatrixBuilder.MakeScale(1, 1, 1);
-                // Stirrup i drops i × jj, and its X and Y move by -ax and -ay per unit of drop, so
-                // the stirrups follow a column tilted along (ax, ay, 1). For example jj 100, ax
-                // 0.1 and i 3 give a drop of 300 and an X shift of -30.
-                Matrix4 matrixTranslate = GlobalInstance.MatrixBuilder.MakeTranslate(0 - ax * i * jj, 0 - ay * i * jj, V3.Z - 70 - i * jj); //箍筋相对位置坐标
+                // Stirrup i drops 70 + i × jj below the points, which already hold V3.Z, and its X
+                // and Y move by -ax and -ay per unit of drop, so the stirrups follow a column tilted
+                // along (ax, ay, 1). For example jj 100, ax 0.1 and i 3 give a drop of 370 and an X
+                // shift of -30.
+                Matrix4 matrixTranslate = GlobalInstance.MatrixBuilder.MakeTranslate(0 - ax * i * jj, 0 - ay * i * jj, 0 - 70 - i * jj); //箍筋相对位置坐标
 
                 Matrix4 matrix = GlobalInstance.MatrixBuilder.Multiply(matrixTranslate, matrixScale);
                 dishNode.SetTransform(matrix);

@@ -28,7 +28,7 @@ namespace cad
             // The closing end is lifted by rhd in Z so the two hook ends lie one bar diameter
             // apart instead of passing through each other.
             AnyCAD.Platform.Vector3 V3a1 = new AnyCAD.Platform.Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2), V3.Y + cw / 2 - (thick45 + rhd + rd / 2) + (rd + rhd) / 2, V3.Z - high + rhd);
-            AnyCAD.Platform.Vector3 V3b = new AnyCAD.Platform.Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2), V3.Y + cw / 2 - (thick45 + rhd + rd / 2), V3.Z - 70);
+            AnyCAD.Platform.Vector3 V3b = new AnyCAD.Platform.Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2), V3.Y + cw / 2 - (thick45 + rhd + rd / 2), V3.Z - high);
             AnyCAD.Platform.Vector3 V3c = new AnyCAD.Platform.Vector3(V3.X - cw / 2 + (thick45 + rhd + rd / 2), V3.Y + cw / 2 - (thick45 + rhd + rd / 2) + (rd + rhd) / 2, V3.Z - high);
             AnyCAD.Platform.Vector3 V3d = new AnyCAD.Platform.Vector3(V3.X - cw / 2 + (thick45 + rhd + rd / 2) - (rd + rhd) / 2, V3.Y + cw / 2 - (thick45 + rhd + rd / 2), V3.Z - high);
             AnyCAD.Platform.Vector3 V3e = new AnyCAD.Platform.Vector3(V3.X - cw / 2 + (thick45 + rhd + rd / 2), V3.Y + cw / 2 - (thick45 + rhd + rd / 2), V3.Z - high);
@@ -124,9 +124,9 @@ namespace cad
                 // the same range.
                 pipeNode.SetId(new ElementId(2000 + j));
                 Matrix4 kszTransform = GlobalInstance.MatrixBuilder.MakeScale(1,1,1);
-                // Each copy is moved down by V3.Z - 70 + j * jj. The path is already built at V3.Z
-                // - high, so both offsets add together in the final position.
-                Matrix4 knyTransform = GlobalInstance.MatrixBuilder.MakeTranslate(0 , 0 , V3.Z - 70 - (j*jj));
+                // Each copy is moved down by 70 + j * jj from the path, which is already built at
+                // V3.Z - high.
+                Matrix4 knyTransform = GlobalInstance.MatrixBuilder.MakeTranslate(0 , 0 , 0 - 70 - (j*jj));
                 Matrix4 kszTransform1 = GlobalInstance.MatrixBuilder.Multiply(knyTransform, kszTransform);
                 pipeNode.SetTransform(kszTransform1);
                 renderView.ShowSceneNode(pipeNode);

@@ -120,7 +120,7 @@ public partial class Form_3d : System.Windows.Forms.Form
             // p36 and p37 are the ends of the 90-degree hook legs. They stretch 12 * rhd along the
             // 45-degree diagonal from the wrap point.
             p36 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2) + (rd + rhd) / 2 - ((rd + rhd) / 2 - a11) - 12 * rhd * (Math.Pow(2,0.5)/2), V3.Y + cw / 2 - (thick45 + rhd + rd / 2) - XCd - a11-a14 ,V3.Z-high);
-            // Points p13 to p15, p18 and p37 are lowered by rhd. The closing hook then sits one
+            // Points p13 to p15, p18, p19 and p37 are lowered by rhd. The closing hook then sits one
             // tie diameter below the start, so the two overlapping ends do not pass through each
             // other.
             p13 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2) + (rd + rhd) / 2 - ((rd + rhd) / 2 - a11), V3.Y + cw / 2 - (thick45 + rhd + rd / 2) - XCd - a11, V3.Z - high - rhd);
@@ -130,7 +130,7 @@ public partial class Form_3d : System.Windows.Forms.Form
             p16= new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2) + (rd + rhd) / 2 - ((rd + rhd) / 2 - a11)-a11, V3.Y + cw / 2 - (thick45 + rhd + rd / 2) - XCd - a11 - ((rd + rhd) / 2 - a11), V3.Z - high);
             p17 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2) + (rd + rhd) / 2 - ((rd + rhd) / 2 - a11) - a11 - a13, V3.Y + cw / 2 - (thick45 + rhd + rd / 2) - XCd - a11 - ((rd + rhd) / 2 - a11), V3.Z - high);
             p18 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2) + (rd + rhd) / 2 - ((rd + rhd) / 2 - a11) - a11, V3.Y + cw / 2 - (thick45 + rhd + rd / 2) - XCd + a11+ ((rd + rhd) / 2 - a11), V3.Z - high - rhd);
-            p19 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2) + (rd + rhd) / 2 - ((rd + rhd) / 2 - a11) - a11 - a13, V3.Y + cw / 2 - (thick45 + rhd + rd / 2) - XCd + a11 + ((rd + rhd) / 2 - a11), V3.Z- high);
+            p19 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2) + (rd + rhd) / 2 - ((rd + rhd) / 2 - a11) - a11 - a13, V3.Y + cw / 2 - (thick45 + rhd + rd / 2) - XCd + a11 + ((rd + rhd) / 2 - a11), V3.Z- high - rhd);
             arc_a = GlobalInstance.BrepTools.MakeArc(p1, p2, p3, Vector3.UNIT_Z);
             // The profile circle is centred on the path's start point. Its normal is set roughly
             // along the path's starting direction, because MakePipe sweeps this section along the
@@ -496,9 +496,9 @@ public partial class Form_3d : System.Windows.Forms.Form
             Matrix4 sm = GlobalInstance.MatrixBuilder.MakeScale(1.0, 1.0, 1.0);
             // Each copy steps down by jj in Z and shifts by -ax * jj and -ay * jj in plan, which
             // lets the stack follow an inclined axis. The points already contain V3.Z - high, and
-            // the Z translation adds V3.Z - 70 again. For example V3.Z = 1000, high = 0 and jj =
-            // 100 puts copy 2 at 1000 + 1000 - 70 - 200.
-            Matrix4 tm = GlobalInstance.MatrixBuilder.MakeTranslate((-ax) * i * jj, (-ay) * i * jj, V3.Z - 70 - i * jj);
+            // the Z translation adds - 70 - i * jj. For example V3.Z = 1000, high = 0 and jj = 100
+            // puts copy 2 at 1000 - 70 - 200.
+            Matrix4 tm = GlobalInstance.MatrixBuilder.MakeTranslate((-ax) * i * jj, (-ay) * i * jj, 0 - 70 - i * jj);
             // The scale is the identity, so tsm equals the translation.
             Matrix4 tsm = GlobalInstance.MatrixBuilder.Multiply(tm, sm);
             node.SetTransform(tsm);

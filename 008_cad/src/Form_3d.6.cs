@@ -144,8 +144,8 @@ namespace cad
                     iNode.SetEntity(entity);
                     iNode.SetId(new ElementId(2000 + i));
                     var mat1 = GlobalInstance.MatrixBuilder.MakeScale(1, 1, 1);
-                    // The grid is shifted 150 in X, and the same d3 spacing is used in Y.
-                    var mat2 = GlobalInstance.MatrixBuilder.MakeTranslate(150 + (i * d3), (j * d3), 0);
+                    // The grid is inset 150 from both edges, spaced across jwy - 300 in Y.
+                    var mat2 = GlobalInstance.MatrixBuilder.MakeTranslate(150 + (i * d3), 150 + (j * (jwy - 300) / (rn - 1)), 0);
                     Matrix4 mat3 = GlobalInstance.MatrixBuilder.Multiply(mat2, mat1);
                     iNode.SetTransform(mat3);
                     renderView.ShowSceneNode(iNode);

@@ -290,15 +290,15 @@ namespace cad
             if (checkBox_dm.Checked)
             {
                 // Cushion is the ring between the ct_b1 square and the cw square at height H1 -
-                // eh, extruded 1 unit thick.
-                var wh = GlobalInstance.BrepTools.MakeRectangle(ct_b1, ct_b1, 0, new Coordinate3(new Vector3(-ct_b1 / 2, -ct_b1 / 2, H1 - eh), Vector3.UNIT_X, Vector3.UNIT_Y, Vector3.UNIT_Z));
-                var in_s = GlobalInstance.BrepTools.MakeRectangle(cw, cw, 0, new Coordinate3(new Vector3(-cw / 2, -cw / 2, H1 - eh), Vector3.UNIT_X, Vector3.UNIT_Y, Vector3.UNIT_Z));
+                // eh above v3, extruded 1 unit thick.
+                var wh = GlobalInstance.BrepTools.MakeRectangle(ct_b1, ct_b1, 0, new Coordinate3(new Vector3(-ct_b1 / 2 + v3.X, -ct_b1 / 2 + v3.Y, H1 - eh + v3.Z), Vector3.UNIT_X, Vector3.UNIT_Y, Vector3.UNIT_Z));
+                var in_s = GlobalInstance.BrepTools.MakeRectangle(cw, cw, 0, new Coordinate3(new Vector3(-cw / 2 + v3.X, -cw / 2 + v3.Y, H1 - eh + v3.Z), Vector3.UNIT_X, Vector3.UNIT_Y, Vector3.UNIT_Z));
                 var in_s1 = GlobalInstance.BrepTools.BooleanCut(GlobalInstance.BrepTools.MakeFace(wh), GlobalInstance.BrepTools.MakeFace(in_s));
                 var new_mk = GlobalInstance.BrepTools.Extrude(in_s1, 1, Vector3.UNIT_Z);
                 SceneNode new_mk_node = renderView.ShowGeometry(new_mk, ++shapeId);
                 Texture new_mk_tx = new Texture();
                 new_mk_tx.SetName("mytexture3");
-                new_mk_tx.SetFilePath(new AnyCAD.Platform.Path(@"c:\di.png"));
+                new_mk_tx.SetFilePath(new AnyCAD.Platform.Path(ProgramPath + "di.png"));
                 new_cangti_sp_xgj1_fs.SetTexture(0, new_mk_tx);
                 new_mk_node.SetFaceStyle(new_cangti_sp_xgj1_fs);
 
@@ -368,10 +368,10 @@ namespace cad
             new_zt_node.SetFaceStyle(new_cangti_xgj_fs);
 
             //生成承台
-            new_cangti_xgj1 = GlobalInstance.BrepTools.MakeRectangle(Bf, Bf, 0, new Coordinate3(new Vector3(-Bf / 2, -Bf / 2, -(Hg - eh)), Vector3.UNIT_X, Vector3.UNIT_Y, Vector3.UNIT_Z));
+            new_cangti_xgj1 = GlobalInstance.BrepTools.MakeRectangle(Bf, Bf, 0, new Coordinate3(new Vector3(-Bf / 2 + V3.X, -Bf / 2 + V3.Y, -(Hg - eh) + V3.Z), Vector3.UNIT_X, Vector3.UNIT_Y, Vector3.UNIT_Z));
             // Cap is the Bf square with the Zj circle cut out, extruded 20 upward from depth Hg -
             // eh.
-            new_cangti_xgj2 = GlobalInstance.BrepTools.MakeCircle(new Vector3(0, 0, -(Hg - eh)), Zj / 2, Vector3.UNIT_Z);
+            new_cangti_xgj2 = GlobalInstance.BrepTools.MakeCircle(new Vector3(V3.X, V3.Y, -(Hg - eh) + V3.Z), Zj / 2, Vector3.UNIT_Z);
             new_cangti_xgj3 = GlobalInstance.BrepTools.BooleanCut(GlobalInstance.BrepTools.MakeFace(new_cangti_xgj1), GlobalInstance.BrepTools.MakeFace(new_cangti_xgj2));
             new_cangti_xgj4 = GlobalInstance.BrepTools.Extrude(new_cangti_xgj3, 20, Vector3.UNIT_Z);
             renderView.ShowGeometry(new_cangti_xgj4, ++shapeId);

@@ -44,7 +44,7 @@ namespace cad
                     // each hold at least Mpn entries.
                     y1 = x1 = Mph[i] * Math.Sin(mgqx[0] * Math.PI / 180) * 0.717;
                     Vector3 v1 = new Vector3(0 + x1, 0 -y1, 0 - 2 * Bh - Mph[i]);
-                    Lxm_mp(v1, new Vector3(x2, y2, -1), Mppj[i], Mpt[i]);
+                    Lxm_mp(v1, new Vector3(x2, -y2, -1), Mppj[i], Mpt[i]);
                 }
             }
             // 锚杆模型,各象限情况类似
@@ -75,7 +75,7 @@ namespace cad
                 for (int i = 0; i < Mpn; i++)
                 {
                     y1 = x1 = Mph[i] * Math.Sin(mgqx[0] * Math.PI / 180) * 0.717;
-                    Lxm_mp(new Vector3(v3.X + x1, v3.Y - y1, 0 - 2 * Bh -  Mph[i]), new Vector3(x2, y2, -1), Mppj[i], Mpt[i]);
+                    Lxm_mp(new Vector3(v3.X + x1, v3.Y - y1, 0 - 2 * Bh -  Mph[i]), new Vector3(x2, -y2, -1), Mppj[i], Mpt[i]);
                 }
                 #endregion
 
@@ -100,7 +100,7 @@ namespace cad
                 for (int i = 0; i < Mpn; i++)
                 {
                     y1 = x1 = Mph[i] * Math.Sin(mgqx[1] * Math.PI / 180) * 0.717;
-                    Lxm_mp(new Vector3(v3.X - x1, v3.Y + y1, 0 - 2 * Bh - Mph[i]), new Vector3(x2, y2, -1), Mppj[i], Mpt[i]);
+                    Lxm_mp(new Vector3(v3.X - x1, v3.Y + y1, 0 - 2 * Bh - Mph[i]), new Vector3(-x2, y2, -1), Mppj[i], Mpt[i]);
                 }
                 #endregion
             }
@@ -165,7 +165,7 @@ namespace cad
                     for (int i = 0; i < Mpn; i++)
                     {
                         y1 = x1 = Mph[i] * Math.Sin(mgqx[1] * Math.PI / 180) * 0.717;
-                        Lxm_mp(new Vector3(v3.X - x1, v3.Y + y1, 0 - 2 * Bh - Mph[i]), new Vector3(x2, y2, -1), Mppj[i], Mpt[i]);
+                        Lxm_mp(new Vector3(v3.X - x1, v3.Y + y1, 0 - 2 * Bh - Mph[i]), new Vector3(-x2, y2, -1), Mppj[i], Mpt[i]);
                     }
                 }
                 #endregion
@@ -195,7 +195,7 @@ namespace cad
                     for (int i = 0; i < Mpn; i++)
                     {
                         y1 = x1 = Mph[i] * Math.Sin(mgqx[2] * Math.PI / 180) * 0.717;
-                        Lxm_mp(new Vector3(v3.X + x1, v3.Y - y1, 0 - 2 * Bh - Mph[i]), new Vector3(x2, y2, -1), Mppj[i], Mpt[i]);
+                        Lxm_mp(new Vector3(v3.X + x1, v3.Y - y1, 0 - 2 * Bh - Mph[i]), new Vector3(x2, -y2, -1), Mppj[i], Mpt[i]);
                     }
                 }
                 #endregion
@@ -401,7 +401,6 @@ namespace cad
             
             style.SetTransparent(true);
             bSceneNode.SetFaceStyle(style);
-            renderView.ShowGeometry(bx, ++shapeId);
             group.Add(bx);
             // A redraw is requested only here, once the section has been added.
             renderView.RequestDraw();
