@@ -81,6 +81,8 @@ public class CadTests
             Assert.True(Drawn(form, -400, 400, -3000, -200));
             Assert.True(Drawn(form, -1200, 1200, -3400, -3000));
             Assert.True(Drawn(form, -1700, 1700, -3900, -3400));
+            // four bolt heads on the 200 square at the column top, each shown once
+            Assert.Equal(4, View(form).Nodes.Count(n => Drawn(n, 72, 128, 50, 70) || Drawn(n, -128, -72, 50, 70)));
             // the ground plane is cut to the bottom step at ground level
             Assert.True(Drawn(form, -1700, 1700, -200, -199.99));
             // soil 101 of class 2: one block under the ground, labelled from C_B4312.txt
@@ -107,6 +109,13 @@ public class CadTests
             // half.mod's 36 bolts on a 300 square, 1200 long, are not drawn in the cap
             form._读Mod(Data("cap_inclined.mod"));
             Assert.False(Drawn(form, -168, -132, -100, 1100));
+            // the frame piles' tie-beam panel goes when a rock anchor is opened after them
+            form.Show();
+            var tieBeams = Find<Panel>(form, "panel_6llzjccc");
+            form._读Mod(Data("pile.mod"));
+            Assert.True(tieBeams.Visible);
+            form._读Mod(Data("anchor.mod"));
+            Assert.False(tieBeams.Visible);
         }
     }
 

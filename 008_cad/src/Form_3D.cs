@@ -104,8 +104,9 @@ namespace cad
                                 this.dataGridView_Tj.Rows[i].Cells[0].Value = jh[i].ToString();
                                 this.dataGridView_Tj.Rows[i].Cells[1].Value = jw[i].ToString();
                             }
-                            // The row-paint handler is attached again on every load, so after N
-                            // loads RowPostPaint runs N times per row.
+                            // The row-paint handler is detached before it is attached, so it runs
+                            // once per row however many files are loaded.
+                            this.dataGridView_Tj.RowPostPaint -= new DataGridViewRowPostPaintEventHandler(this.RowPostPaint);
                             this.dataGridView_Tj.RowPostPaint += new DataGridViewRowPostPaintEventHandler(this.RowPostPaint);
                             for (i = 0; i < this.dataGridView_Tj.Columns.Count; i++)
                             {
@@ -1219,10 +1220,7 @@ namespace cad
                         this.panel_3txtjcc.Visible = false;
                         this.panel_2yszmjccc.Visible = false;
                         this.panel_4ysctcc.Visible = false;
-                        // In this branch and several later ones, panel 6 is disabled rather than
-                        // hidden. If it was made visible by an earlier frame-pile load, it stays
-                        // on screen.
-                        this.panel_6llzjccc.Enabled = false;
+                        this.panel_6llzjccc.Visible = false;
                         this.panel_7lhjccc.Visible = false;
                     }
                     else if (JC_TYPE == "板式直柱斜坡底板基础" || JC_TYPE == "板式斜柱斜坡底板基础")
@@ -1232,7 +1230,7 @@ namespace cad
                         this.panel_5qtwjccc.Visible = false;
                         this.panel_2yszmjccc.Visible = false;
                         this.panel_4ysctcc.Visible = false;
-                        this.panel_6llzjccc.Enabled = false;
+                        this.panel_6llzjccc.Visible = false;
                         this.panel_7lhjccc.Visible = false;
                     }
                     else if (JC_TYPE == "岩石基础-直锚式")
@@ -1242,7 +1240,7 @@ namespace cad
                         this.panel_5qtwjccc.Visible = false;
                         this.panel_3txtjcc.Visible = false;
                         this.panel_4ysctcc.Visible = false;
-                        this.panel_6llzjccc.Enabled = false;
+                        this.panel_6llzjccc.Visible = false;
                         this.panel_7lhjccc.Visible = false;
                     }
                     else if (JC_TYPE == "岩石基础-承台式" || JC_TYPE == "低承台桩基础" || JC_TYPE == "高承台桩基础" || JC_TYPE == "板桩复合直柱基础")
@@ -1277,7 +1275,7 @@ namespace cad
                         this.panel_3txtjcc.Visible = false;
                         this.panel_2yszmjccc.Visible = false;
                         this.panel_4ysctcc.Visible = false;
-                        this.panel_6llzjccc.Enabled = false;
+                        this.panel_6llzjccc.Visible = false;
                         this.panel_7lhjccc.Visible = true;
                     }
                     else
@@ -1287,7 +1285,7 @@ namespace cad
                         this.panel_3txtjcc.Visible = false;
                         this.panel_2yszmjccc.Visible = false;
                         this.panel_4ysctcc.Visible = false;
-                        this.panel_6llzjccc.Enabled = false;
+                        this.panel_6llzjccc.Visible = false;
                         this.panel_7lhjccc.Visible = false;
                     }
                 }

@@ -60,7 +60,6 @@ namespace cad
             }
             style.SetTransparent(true);
             faceNode1.SetFaceStyle(style);
-            SceneNode faceNode = renderView.ShowGeometry(solid, ++shapeId);
             group.Add(solid);
             renderView.RequestDraw();
         }
@@ -72,7 +71,7 @@ namespace cad
         /// </summary>
         private void RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
-            SolidBrush drawBrush = new SolidBrush(Color.Black);
+            Brush drawBrush = Brushes.Black;
             //绘制行序号
             e.Graphics.DrawString(Convert.ToString(e.RowIndex + 1, System.Globalization.CultureInfo.CurrentUICulture), e.InheritedRowStyle.Font, drawBrush, e.RowBounds.Location.X + 10, e.RowBounds.Location.Y + 4);
 
@@ -409,19 +408,19 @@ namespace cad
                     // A layer name outside these four leaves the texture without a file path.
                     if (trmc1[i] == "粘性土")
                     {
-                        texture.SetFilePath(new Path("di2.png"));
+                        texture.SetFilePath(new Path(ProgramPath + "di2.png"));
                     }
                     else if (trmc1[i] == "粉土")
                     {
-                        texture.SetFilePath(new Path("di5.png"));
+                        texture.SetFilePath(new Path(ProgramPath + "di5.png"));
                     }
                     else if (trmc1[i] == "砂土")
                     {
-                        texture.SetFilePath(new Path("di6.png"));
+                        texture.SetFilePath(new Path(ProgramPath + "di6.png"));
                     }
                     else if (trmc1[i] == "碎石类土")
                     {
-                        texture.SetFilePath(new Path("di7.png"));
+                        texture.SetFilePath(new Path(ProgramPath + "di7.png"));
                     }
                     FaceStyle style1 = new FaceStyle();
                     style1.SetTexture(0, texture);
@@ -490,7 +489,7 @@ namespace cad
             style.SetTransparent(true);
             Texture texture = new Texture();
             texture.SetName("mytexture1");//需要唯一的材质名称
-            texture.SetFilePath(new Path(@"C:\TALRODEX_PT\Program\di1.png"));
+            texture.SetFilePath(new Path(ProgramPath + "di1.png"));
             style.SetTexture(0, texture);
             faceNode.SetFaceStyle(style);
             renderView.RequestDraw();
