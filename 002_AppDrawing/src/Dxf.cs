@@ -30,7 +30,7 @@ namespace App.Drawing
             dxfin.WriteDxf.WriteLine("  2");
             dxfin.WriteDxf.WriteLine("HEADER");
             dxfin.WriteDxf.WriteLine("  9");
-            dxfin.WriteDxf.WriteLine("$LIMMin");
+            dxfin.WriteDxf.WriteLine("$LIMMIN");
             dxfin.WriteDxf.WriteLine(" 10");
             // Group 10 carries the X value and group 20 the Y value of the same point, so the two
             // pairs must stay together and in this order.
