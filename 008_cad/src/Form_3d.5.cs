@@ -120,9 +120,9 @@ public partial class Form_3d : System.Windows.Forms.Form
             // p36 and p37 are the ends of the 90-degree hook legs. They stretch 12 * rhd along the
             // 45-degree diagonal from the wrap point.
             p36 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2) + (rd + rhd) / 2 - ((rd + rhd) / 2 - a11) - 12 * rhd * (Math.Pow(2,0.5)/2), V3.Y + cw / 2 - (thick45 + rhd + rd / 2) - XCd - a11-a14 ,V3.Z-high);
-            // Points p13 to p15, p18, p19 and p37 are lowered by rhd. The closing hook then sits one
-            // tie diameter below the start, so the two overlapping ends do not pass through each
-            // other.
+            // Points p13 to p15, p18, p19 and p37 are lowered by rhd. The closing hook then sits
+            // one tie diameter below the start, so the two overlapping ends do not pass through
+            // each other.
             p13 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2) + (rd + rhd) / 2 - ((rd + rhd) / 2 - a11), V3.Y + cw / 2 - (thick45 + rhd + rd / 2) - XCd - a11, V3.Z - high - rhd);
             p14 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2) + (rd + rhd) / 2 - ((rd + rhd) / 2 - a11), V3.Y + cw / 2 - (thick45 + rhd + rd / 2) - XCd + a11, V3.Z - high - rhd);
             p15 = new Vector3(V3.X + cw / 2 - (thick45 + rhd + rd / 2), V3.Y + cw / 2 - (thick45 + rhd + rd / 2) - XCd, V3.Z - high - rhd);
