@@ -56,10 +56,7 @@ namespace Common_File1
 
             // A null path is rejected before any name is derived.
             if (PileDataFilename == null)
-            {
-                Exception e = new Exception("文件异常！");
-                throw e;
-            }
+                throw new Exception("文件异常！");
 
             int indexPoint = PileDataFilename.LastIndexOf('.');
             // "a.dat" becomes "a_..."; with no dot after the first character, as in "a" or ".dat",
@@ -69,18 +66,18 @@ namespace Common_File1
 
             if (indexPoint > 0)
             {
-                string tmp_str = PileDataFilename.Substring(0, indexPoint);
+                string stem = PileDataFilename.Substring(0, indexPoint);
 
                 if (yuy == 0)
-                    resultsFilename = tmp_str + "_计算书.RES";
+                    resultsFilename = stem + "_计算书.RES";
                 else if (yuy == 1)
-                    resultsFilename = tmp_str + "_calculation.RES";
+                    resultsFilename = stem + "_calculation.RES";
                 else
-                    resultsFilename = tmp_str + ".RES";
+                    resultsFilename = stem + ".RES";
 
-                drawFilename = tmp_str + ".CAD";
-                middle_Filename = tmp_str + "2023.txt";
-                html_Filename = tmp_str + ".html";
+                drawFilename = stem + ".CAD";
+                middle_Filename = stem + "2023.txt";
+                html_Filename = stem + ".html";
             }
 
             // FileMode.Create truncates any existing intermediate file, so each run starts it with
@@ -221,8 +218,7 @@ namespace Common_File1
                 Peij_te = 0.01;
             h0 = 1000 * dd / 2 + rs;
             double alpha = 1.0;
-            double tmprs = rs;
-            double ei = alpha * p_ea * 1000 + tmprs;
+            double ei = alpha * p_ea * 1000 + rs;
             double etta = 0;
             z = (0.87 - 0.12 * (1 - etta) * (h0 / ei) * (h0 / ei)) * h0;
             if (z > 0.87 * h0)
@@ -312,71 +308,69 @@ namespace Common_File1
             // Concrete strength is reduced by the factor Psic, which is 0.8.
             double fcd = fc * Psic;
             double Az = 3.1415926 * dd * dd / 4;
-            double Nmax = N;
             double Me = Math.Abs(Mmax_Nr);
             double e0;
             // For N ≤ 1, eccentricity is taken as zero.
-            if (Nmax > 1)
-                e0 = Me / Nmax;
+            if (N > 1)
+                e0 = Me / N;
             else
                 e0 = 0;
             p_ea = p_ea + e0;
-            double Nd = Nmax;
 
-            double haa, k, ihee, AAAG;
+            double psiLow, k, psiHigh, Ag;
             double psi, Pyd;
             double pg = pjlv,
               fyd = Pfy;
 
-            AAAG = pg * Az;
+            Ag = pg * Az;
 
             psi = 0.625;
             // This is the trial at psi = 0.625, where the steel term (3ψ − 1.25) equals 0.625. Its
             // sign picks the bisection interval.
             k = psi * fcd * Az * 1e6 * (1.0 - (Math.Sin(2 * Math.PI * psi)) / (2 * Math.PI * psi))
-                + ((3 * psi) - 1.25) * fyd * AAAG * 1e6 - Nd * 1000;
+                + ((3 * psi) - 1.25) * fyd * Ag * 1e6 - N * 1000;
 
             if (k > 0) //混凝土区压力
             {
-                haa = 0.0;
-                ihee = (0.625);
+                psiLow = 0.0;
+                psiHigh = 0.625;
                 do
                 {
-                    psi = 0.5 * (haa + ihee);
+                    psi = 0.5 * (psiLow + psiHigh);
                     k = psi * fcd * Az * 1e6 * (1 - (Math.Sin(2 * Math.PI * psi)) / (2 * Math.PI * psi))
-                       + ((3 * psi) - 1.25) * fyd * AAAG * 1e6 - Nd * 1000;
-                    if ((ihee - haa) < 0.0000001)
+                       + ((3 * psi) - 1.25) * fyd * Ag * 1e6 - N * 1000;
+                    if ((psiHigh - psiLow) < 0.0000001)
                     {
-                        psi = ihee;
+                        psi = psiHigh;
                         break;
                     }
                     if (k > 0.000010)
-                        ihee = psi;
+                        psiHigh = psi;
                     if (k < 0)
-                        haa = psi;
+                        psiLow = psi;
                 }
                 while ((k < 0 || k > 10));
                 Pyd = 1.25 - 2 * psi;
             }
             else if (k < 0)     //钢筋区压力
             {
-                ihee = (1);
-                haa = (0.625);
+                psiHigh = 1;
+                psiLow = 0.625;
                 do
                 {
-                    psi = 0.5 * (haa + ihee);
+                    psi = 0.5 * (psiLow + psiHigh);
                     k = psi * fcd * Az * 1e6 * (1 - (Math.Sin(2 * Math.PI * psi)) / (2 * Math.PI * psi))
-                         + psi * fyd * AAAG * 1e6 - Nd * 1000;
+                         + psi * fyd * Ag * 1e6 - N * 1000;
 
-                    if ((ihee - haa) < 0.00001)
+                    if ((psiHigh - psiLow) < 0.00001)
                     {
-                        psi = ihee;
+                        psi = psiHigh;
                         break;
                     }
                     if (k > 0.00010)
-                        ihee = psi;
+                        psiHigh = psi;
                     if (k < 0)
-                        haa = psi;
+                        psiLow = psi;
                 }
                 while ((k < 0 || k > 10));
                 Pyd = 0;
@@ -403,35 +397,35 @@ namespace Common_File1
             double Me = Mmax_Tr; //kN.m
             double e0 = Me / Math.Abs(T);
             p_ea = p_ea + e0;
-            double ak_b, ha, k, ihe;
+            double Ag, psiLow, k, psiHigh;
             double psi, Pyd;
             double pg = pjlv,
               fyd = Pfy;
 
-            ak_b = pg * Az;
+            Ag = pg * Az;
 
             psi = 0.625;
             k = psi * fcd * Az * 1e6 * (1.0 - (Math.Sin(2 * Math.PI * psi)) / (2 * Math.PI * psi))
-                + ((3 * psi) - 1.25) * fyd * ak_b * 1e6;
+                + ((3 * psi) - 1.25) * fyd * Ag * 1e6;
 
             if (k > 0) //混凝土区压力
             {
-                ha = 0.0;
-                ihe = (0.625);
+                psiLow = 0.0;
+                psiHigh = 0.625;
                 do
                 {
-                    psi = 0.5 * (ha + ihe);
+                    psi = 0.5 * (psiLow + psiHigh);
                     k = psi * fcd * Az * 1e6 * (1 - (Math.Sin(2 * Math.PI * psi)) / (2 * Math.PI * psi))
-                       + ((3 * psi) - 1.25) * fyd * ak_b * 1e6;
-                    if ((ihe - ha) < 0.0000001)
+                       + ((3 * psi) - 1.25) * fyd * Ag * 1e6;
+                    if ((psiHigh - psiLow) < 0.0000001)
                     {
-                        psi = ihe;
+                        psi = psiHigh;
                         break;
                     }
                     if (k > 0.000010)
-                        ihe = psi;
+                        psiHigh = psi;
                     if (k < 0)
-                        ha = psi;
+                        psiLow = psi;
                 }
                 while ((k < 0 || k > 10));
                 Pyd = 1.25 - 2 * psi;
@@ -439,24 +433,24 @@ namespace Common_File1
             else if (k < 0)     //钢筋区压力
             {
 
-                ihe = (1);
-                ha = (0.625);
+                psiHigh = 1;
+                psiLow = 0.625;
 
                 do
                 {
-                    psi = 0.5 * (ha + ihe);
+                    psi = 0.5 * (psiLow + psiHigh);
                     k = psi * fcd * Az * 1e6 * (1 - (Math.Sin(2 * Math.PI * psi)) / (2 * Math.PI * psi))
-                         + psi * fyd * ak_b * 1e6;
+                         + psi * fyd * Ag * 1e6;
 
-                    if ((ihe - ha) < 0.00001)
+                    if ((psiHigh - psiLow) < 0.00001)
                     {
-                        psi = ihe;
+                        psi = psiHigh;
                         break;
                     }
                     if (k > 0.00010)
-                        ihe = psi;
+                        psiHigh = psi;
                     if (k < 0)
-                        ha = psi;
+                        psiLow = psi;
                 }
                 while ((k < 0 || k > 10));
                 Pyd = 0;
