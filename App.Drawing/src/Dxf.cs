@@ -67,7 +67,7 @@ namespace App.Drawing
             dxfin.WriteDxf.WriteLine("  0");
             dxfin.WriteDxf.WriteLine("LTYPE");
             dxfin.WriteDxf.WriteLine("  2");
-            dxfin.WriteDxf.WriteLine("CONTdxfinUOUS");
+            dxfin.WriteDxf.WriteLine("CONTINUOUS");
             dxfin.WriteDxf.WriteLine(" 70");
             dxfin.WriteDxf.WriteLine("   64");
             // Group 3 is only the descriptive text that a CAD program shows. The dash pattern is
@@ -146,7 +146,7 @@ namespace App.Drawing
             // Group 6 links the layer to a line type by its exact name, so this text must match
             // the LTYPE entry above character for character.
             dxfin.WriteDxf.WriteLine("  6");
-            dxfin.WriteDxf.WriteLine("CONTdxfinUOUS");
+            dxfin.WriteDxf.WriteLine("CONTINUOUS");
             dxfin.WriteDxf.WriteLine("  0");
             dxfin.WriteDxf.WriteLine("LAYER");
             dxfin.WriteDxf.WriteLine("  2");
@@ -2022,10 +2022,10 @@ namespace App.Drawing
         /// Places bolt_n solid dots of the given diameter evenly on a circle of diameter xx around
         /// (x0, y0). The first dot is at angle degrees, measured from +Y toward -X.
         /// </summary>
-        public void bolt_ry(double x0, double y0, double bolt_n, double angle, double xx, double diamater)
+        public void bolt_ry(double x0, double y0, double bolt_n, double angle, double xx, double diameter)
         {
             double x, y;
-            double diamater_in = 0;
+            double diameter_in = 0;
             double rang = angle * System.Math.PI / 180;
             // bolt_n is a double, so 360 / bolt_n is not an integer division: 6 bolts gives 60°
             // steps. With bolt_n = 0 the step is infinite, but the loop never runs.
@@ -2035,60 +2035,60 @@ namespace App.Drawing
                 // Example: angle 0, i = 0 gives (x0, y0 + xx / 2), which is the top of the circle.
                 x = x0 - xx / 2 * System.Math.Sin(rang + i * add_rang);
                 y = y0 + xx / 2 * System.Math.Cos(rang + i * add_rang);
-                donut(x, y, diamater_in, diamater);
+                donut(x, y, diameter_in, diameter);
             }
         }//绘制螺栓孔
         /// <summary>
         /// Four dots on the corners of an xx by yy rectangle centred on (x0, y0), walked from
         /// lower-left, up, right, then down.
         /// </summary>
-        public void bolt4(double x0, double y0, double xx, double yy, double diamater)
+        public void bolt4(double x0, double y0, double xx, double yy, double diameter)
         {
             double x, y;
             // An inner diameter of 0 makes donut() draw a filled disk instead of a ring.
-            double diamater_in = 0;
+            double diameter_in = 0;
 
             x = x0 - xx / 2;
             y = y0 - yy / 2;
-            donut(x, y, diamater_in, diamater);
+            donut(x, y, diameter_in, diameter);
             y = y + yy;
-            donut(x, y, diamater_in, diamater);
+            donut(x, y, diameter_in, diameter);
             x = x + xx;
-            donut(x, y, diamater_in, diamater);
+            donut(x, y, diameter_in, diameter);
             y = y - yy;
-            donut(x, y, diamater_in, diamater);
+            donut(x, y, diameter_in, diameter);
 
         }//绘制螺栓孔
         /// <summary>
         /// Eight dots: the midpoints of the four sides of the xx by yy rectangle first, then its
         /// four corners.
         /// </summary>
-        public void bolt8(double x0, double y0, double xx, double yy, double diamater)
+        public void bolt8(double x0, double y0, double xx, double yy, double diameter)
         {
             double x, y;
-            double diamater_in = 0;
+            double diameter_in = 0;
             x = x0;
             y = y0 - yy / 2;
-            donut(x, y, diamater_in, diamater);
+            donut(x, y, diameter_in, diameter);
             x = x0 - xx / 2;
             y = y0;
-            donut(x, y, diamater_in, diamater);
+            donut(x, y, diameter_in, diameter);
             x = x0;
             y = y0 + yy / 2;
-            donut(x, y, diamater_in, diamater);
+            donut(x, y, diameter_in, diameter);
             x = x0 + xx / 2;
             y = y0;
-            donut(x, y, diamater_in, diamater);
+            donut(x, y, diameter_in, diameter);
 
             x = x0 - xx / 2;
             y = y0 - yy / 2;
-            donut(x, y, diamater_in, diamater);
+            donut(x, y, diameter_in, diameter);
             y = y + yy;
-            donut(x, y, diamater_in, diamater);
+            donut(x, y, diameter_in, diameter);
             x = x + xx;
-            donut(x, y, diamater_in, diamater);
+            donut(x, y, diameter_in, diameter);
             y = y - yy;
-            donut(x, y, diamater_in, diamater);
+            donut(x, y, diameter_in, diameter);
 
         }//绘制螺栓孔
         /// <summary>

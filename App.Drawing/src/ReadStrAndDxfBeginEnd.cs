@@ -1,6 +1,5 @@
 using System;
 using System.Text.RegularExpressions;
-using System.Runtime.InteropServices;
 
 
 namespace App.Drawing
@@ -16,8 +15,7 @@ namespace App.Drawing
             // element.
             string sp = Regex.Replace(str.Trim(), "\\s+", ",");
             result = sp.Split(',');
-            int Num_result = result.Length;
-            return Num_result;
+            return result.Length;
         }
     }
 

@@ -1,6 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Security.Permissions;
-
 namespace App.Drawing
 {
 	/// <summary>
@@ -30,73 +27,73 @@ namespace App.Drawing
 
 			// A is the sheet length and B the width in mm; DXL is the margin, 10 for sizes 1 and
 			// 2, 5 for sizes 3 and 4.
-			if ( SIZE == 10 )
+			if ( SIZE == dxfin.ONE )
 			{
 				B = 594.0;
 				A = 841.0;
 				DXL = 10.0;
 			}
-			else if ( SIZE == 12 )
+			else if ( SIZE == dxfin.ONE_1 )
 			{
 				B = 594.0;
 				A = 946.125;
 				DXL = 10.0;
 			}
-			else if ( SIZE == 13 )
+			else if ( SIZE == dxfin.ONE_2 )
 			{
 				B = 594.0;
 				A = 1051.25;
 				DXL = 10.0;
 			}
-			else if ( SIZE == 20 )
+			else if ( SIZE == dxfin.TWO )
 			{
 				B = 420.0;
 				A = 594.0;
 				DXL = 10.0;
 			}
-			else if ( SIZE == 21 )
+			else if ( SIZE == dxfin.TWO_1 )
 			{
 				B = 420.0;
 				A = 668.25;
 				DXL = 10.0;
 			}
-			else if ( SIZE == 22 )
+			else if ( SIZE == dxfin.TWO_2 )
 			{
 				B = 420.0;
 				A = 742.5;
 				DXL = 10.0;
 			}
-			else if ( SIZE == 23 )
+			else if ( SIZE == dxfin.TWO_3 )
 			{
 				B = 420.0;
 				A = 816.75;
 				DXL = 10.0;
 			}
-			else if ( SIZE == 24 )
+			else if ( SIZE == dxfin.TWO_4 )
 			{
 				B = 420.0;
 				A = 891;
 				DXL = 10.0;
 			}
-			else if ( SIZE == 30 )
+			else if ( SIZE == dxfin.THREE )
 			{
 				B = 297;
 				A = 420;
 				DXL = 5.0;
 			}
-			else if ( SIZE == 31 )
+			else if ( SIZE == dxfin.THREE_1 )
 			{
 				B = 297.0;
 				A = 525.0;
 				DXL = 5.0;
 			}
-			else if ( SIZE == 32 )
+			else if ( SIZE == dxfin.THREE_2 )
 			{
 				B = 297.0;
 				A = 630.0;
 				DXL = 5.0;
 			}
-			else if ( SIZE == 40 )
+			else if ( SIZE == dxfin.FOUR )
 			{
 				B = 297.0;
 				A = 210.0;
@@ -127,35 +124,35 @@ namespace App.Drawing
 			dxf.line(x1,y1,HTL,y2);
 			
 			// Codes 12, 13, 31 and 32 get a frame but no size label.
-			if (SIZE == 30)
+			if (SIZE == dxfin.THREE)
 			{
               dxf.text_l(X,Y,0.001,0,"3号图"); 
 			}
-			else if (SIZE == 40)
+			else if (SIZE == dxfin.FOUR)
 			{
 				dxf.text_l(X,Y,0.001,0,"4号图"); 
 			}
-			else if (SIZE == 10)
+			else if (SIZE == dxfin.ONE)
 			{
               dxf.text_l(X,Y,0.001,0,"1号图");
 			}
-			else if (SIZE == 20)
+			else if (SIZE == dxfin.TWO)
 			{
               dxf.text_l(X,Y,0.001,0,"2号图");
 			}
-			else if (SIZE == 21)
+			else if (SIZE == dxfin.TWO_1)
 			{
               dxf.text_l(X,Y,0.001,0,"2号加长1/8图");
 			}
-			else if (SIZE == 22)
+			else if (SIZE == dxfin.TWO_2)
 			{
               dxf.text_l(X,Y,0.001,0,"2号加长2/8图");
 			}
-			else if (SIZE == 23)
+			else if (SIZE == dxfin.TWO_3)
 			{
               dxf.text_l(X,Y,0.001,0,"2号加长3/8图");
 			}
-			else if (SIZE == 24)
+			else if (SIZE == dxfin.TWO_4)
 			{
               dxf.text_l(X,Y,0.001,0,"2号加长4/8图");
 			}
