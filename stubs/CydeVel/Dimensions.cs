@@ -1,4 +1,4 @@
-// Stand-in for the rest of the CAD host's type library that 003_CydeVel declares: the
+// Stand-in for the rest of the CAD host's type library that the CydeVel part declares: the
 // interfaces its classes implement, with exactly the members they implement, and the types
 // their members name. There is no COM here and the host is not rebuilt.
 namespace CydeVel

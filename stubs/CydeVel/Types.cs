@@ -1,4 +1,4 @@
-// Stand-in for the rest of the CAD host's type library that 003_CydeVel declares: the types that
+// Stand-in for the rest of the CAD host's type library that the CydeVel part declares: the types that
 // its members only name, as parameters or results. Their members and values live in the host,
 // which is not rebuilt; nothing here calls them.
 namespace CydeVel

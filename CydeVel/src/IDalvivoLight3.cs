@@ -9,7 +9,7 @@ namespace CydeVel
     /// Guid. Type-library flags 0x10c0 mark it dual, dispatchable and non-extensible, so callers
     /// can bind either through the vtable or through IDispatch by DispId.
     /// </summary>
-    [ComImport, TypeLibType(0x10c0), Guid("0370B70A-6C67-45FD-A247-B2457AEE6ABC")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("0370B70A-6C67-45FD-A247-B2457AEE6ABC")]
     public interface IDalvivoLight3 : IDalvivoLight2
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace CydeVel
     /// interfaces it lists.
     /// </summary>
     [ComImport]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("CydeVel.IDalvivoObjectEvents\0\0")]
     [Guid("67211CB3-E07C-4585-B521-CD8F5840BD8D")]
     public class DalvivoDimStyleClass : IDalvivoDimStyle, DalvivoDimStyle, IDalvivoObjectEvents_Event
@@ -39,7 +39,7 @@ namespace CydeVel
         /// </summary>
         [DispId(1141)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace CydeVel
     /// callers go through the listed interfaces. The event source string is a
     /// double-null-terminated list naming the single event interface.
     /// </summary>
-    [ClassInterface(((short) 0)), ComSourceInterfaces("CydeVel.IDalvivoObjectEvents\0\0"), Guid("B8E04FA2-2C8E-4EAE-873C-9ECC978E1628"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CydeVel.IDalvivoObjectEvents\0\0"), Guid("B8E04FA2-2C8E-4EAE-873C-9ECC978E1628"), ComImport]
     public class DalvivoDwfUnderlayClass : IDalvivoUnderlay, DalvivoDwfUnderlay, IDalvivoObjectEvents_Event, IDalvivoDwfUnderlay
     {
         /// <summary>
@@ -31,7 +31,7 @@ namespace CydeVel
         /// TypeLibFunc 0x40 marks the member hidden in the type library, so object browsers do not
         /// list it, though it stays callable.
         /// </summary>
-        [DispId(0x475), TypeLibFunc(((short) 0x40)), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Erase();
         /// <summary>
         /// Returns a variant holding the new objects created by the polar array; NumberOfObjects
@@ -122,14 +122,14 @@ namespace CydeVel
         /// </summary>
         extern long IDalvivoDwfUnderlay.ObjectID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern object IDalvivoDwfUnderlay.Application { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
-        extern DalvivoDatabase IDalvivoDwfUnderlay.Database { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short) 0x40))] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        extern DalvivoDatabase IDalvivoDwfUnderlay.Database { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         extern bool IDalvivoDwfUnderlay.HasExtensionDictionary { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern DalvivoDictionary IDalvivoDwfUnderlay.GetExtensionDictionary();
         extern long IDalvivoDwfUnderlay.OwnerID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern object IDalvivoDwfUnderlay.Document { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short) 0x40))]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IDalvivoDwfUnderlay.Erase();
         /// <summary>
         /// TrueColor crosses as a COM interface reference, so assigning it passes a color object,
@@ -188,14 +188,14 @@ namespace CydeVel
         extern string IDalvivoDwfUnderlay.EntityTransparency { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         extern DalvivoHyperlinks IDalvivoDwfUnderlay.Hyperlinks { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         extern string IDalvivoDwfUnderlay.Material { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
-        extern string IDalvivoDwfUnderlay.EntityName { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short) 0x40))] [return: MarshalAs(UnmanagedType.BStr)] get; }
-        extern int IDalvivoDwfUnderlay.EntityType { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short) 0x40))] get; }
+        extern string IDalvivoDwfUnderlay.EntityName { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        extern int IDalvivoDwfUnderlay.EntityType { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
         /// <summary>
         /// The lowercase name matches the type library; this legacy color member is hidden, so
         /// TrueColor is the visible way to read and set color.
         /// </summary>
         [ComAliasName("CydeVel.DALVIVO_COLOR")]
-        extern DALVIVO_COLOR IDalvivoDwfUnderlay.color { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short) 0x40))] [return: ComAliasName("CydeVel.DALVIVO_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short) 0x40))] [param: In, ComAliasName("CydeVel.DALVIVO_COLOR")] set; }
+        extern DALVIVO_COLOR IDalvivoDwfUnderlay.color { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: ComAliasName("CydeVel.DALVIVO_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In, ComAliasName("CydeVel.DALVIVO_COLOR")] set; }
         /// <summary>
         /// Contrast and Fade are plain ints on the managed side; any range limit is enforced only
         /// by the application.

@@ -9,7 +9,7 @@ namespace CydeVel
     /// to the type library's IID. 0x10c0 marks it dual, non-extensible and dispatchable: callers
     /// may bind early through the vtable or late through IDispatch.
     /// </summary>
-    [Guid("2B8F45C4-3CE8-482C-918E-ECD39EC2B86D"), ComImport, TypeLibType((short) 0x10c0)]
+    [Guid("2B8F45C4-3CE8-482C-918E-ECD39EC2B86D"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IDalvivoLight2 : IDalvivoLight
     {
         /// <summary>
@@ -33,7 +33,7 @@ namespace CydeVel
         /// Flag 0x40 is FUNCFLAG_FHIDDEN. The member stays callable but browsers hide it. It still
         /// holds its vtable slot and must not be dropped.
         /// </summary>
-        [TypeLibFunc((short) 0x40), DispId(0x475), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x475), MethodImpl(MethodImplOptions.InternalCall)]
         void Erase();
         /// <summary>
         /// The centre point is a VARIANT. The returned VARIANT carries the objects this call
@@ -105,7 +105,7 @@ namespace CydeVel
         /// This getter is hidden (0x40) but still occupies its slot.
         /// </summary>
         [DispId(0x407)]
-        DalvivoDatabase Database { [TypeLibFunc((short) 0x40), DispId(0x407), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        DalvivoDatabase Database { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x407), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(0x408)]
         bool HasExtensionDictionary { [DispId(0x408), MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -154,17 +154,17 @@ namespace CydeVel
         string EntityTransparency { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x579)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x579)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x575)]
-        string EntityName { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x575)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        string EntityName { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x575)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
         [DispId(0x576)]
-        int EntityType { [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x576)] get; }
+        int EntityType { [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x576)] get; }
 
         /// <summary>
         /// The lowercase name is kept because the name is what late-bound lookups match. Both
         /// accessors are hidden (0x40).
         /// </summary>
         [ComAliasName("CydeVel.DALVIVO_COLOR"), DispId(0x500)]
-        DALVIVO_COLOR color { [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x500)] [return: ComAliasName("CydeVel.DALVIVO_COLOR")] get; [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x500)] [param: In, ComAliasName("CydeVel.DALVIVO_COLOR")] set; }
+        DALVIVO_COLOR color { [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x500)] [return: ComAliasName("CydeVel.DALVIVO_COLOR")] get; [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x500)] [param: In, ComAliasName("CydeVel.DALVIVO_COLOR")] set; }
 
         /// <summary>
         /// From here DispIds restart at 1. These are the light's own members, numbered apart from

@@ -9,7 +9,7 @@ namespace CydeVel
     /// fails.
     /// </summary>
     [ComImport]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("CydeVel.IDalvivoObjectEvents\0\0")]
     [Guid("4D49A4C2-C908-4523-9E62-89B08B19CB1C")]
     public class DalvivoDimRotatedClass : IDalvivoDimRotated, DalvivoDimRotated, IDalvivoObjectEvents_Event
@@ -45,7 +45,7 @@ namespace CydeVel
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1141)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace CydeVel
     /// so the Guid must match the registered class.
     /// </summary>
     [ComImport]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("CydeVel.IDalvivoObjectEvents\0\0")]
     [Guid("5D0A1B18-A59B-402A-B66B-2E10E2BDAE65")]
     public class DalvivoDimensionClass : IDalvivoDimension, DalvivoDimension, IDalvivoObjectEvents_Event
@@ -38,7 +38,7 @@ namespace CydeVel
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1141)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace CydeVel
     /// </summary>
     [DefaultMember("Item")]
     [ComImport]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("CydeVel.IDalvivoObjectEvents\0\0")]
     [Guid("187BD9EB-18F0-40A0-BEA1-4B53AE20A161")]
     public class DalvivoDimStylesClass : IDalvivoDimStyles, DalvivoDimStyles, IDalvivoObjectEvents_Event, global::System.Collections.IEnumerable
@@ -36,7 +36,7 @@ namespace CydeVel
         /// This member is hidden in the type library yet still callable.
         /// </summary>
         [DispId(1141)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Erase();
 
@@ -55,7 +55,7 @@ namespace CydeVel
         /// </summary>
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern global::System.Collections.IEnumerator GetEnumerator();
 
