@@ -1,6 +1,4 @@
 using Common_File1;
-using DLL_C409_namespace;
-using System.Windows.Forms;
 namespace DLL_C409_namespace
 {
     /// <summary>

@@ -1,6 +1,3 @@
-using Common_File1;
-using DLL_C409_namespace;
-
 namespace DLL_C409_namespace
 {
     /// <summary>
