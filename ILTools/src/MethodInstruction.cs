@@ -34,9 +34,9 @@ namespace ILTools
         public int Token =>
             this.token;
 
-        public override void Accept(IInstructionVisitor vistor)
+        public override void Accept(IInstructionVisitor visitor)
         {
-            vistor.VisitInlineMethodInstruction(this);
+            visitor.VisitInlineMethodInstruction(this);
         }
     }
 }

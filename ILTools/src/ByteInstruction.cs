@@ -17,9 +17,9 @@ namespace ILTools
         public byte Byte =>
             this.int8;
 
-        public override void Accept(IInstructionVisitor vistor)
+        public override void Accept(IInstructionVisitor visitor)
         {
-            vistor.VisitShortInlineIInstruction(this);
+            visitor.VisitShortInlineIInstruction(this);
         }
     }
 }

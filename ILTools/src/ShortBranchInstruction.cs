@@ -7,9 +7,9 @@ namespace ILTools
         /// </summary>
         private sbyte targetOffset;
 
-        public override void Accept(IInstructionVisitor vistor)
+        public override void Accept(IInstructionVisitor visitor)
         {
-            vistor.VisitShortInlineBrTargetInstruction(this);
+            visitor.VisitShortInlineBrTargetInstruction(this);
         }
     }
 }

@@ -21,10 +21,10 @@ namespace ILTools
         {
             // Base, First, Count and Flags are the same in both layouts, and Kind is 1 regardless
             // of pointer size.
-            BaseOffset = (uint) ((IntPtr.Size == 8) ? 0 : 0);
-            FirstOffset = (uint) ((IntPtr.Size == 8) ? 8 : 8);
-            CountOffset = (uint) ((IntPtr.Size == 8) ? 6 : 6);
-            FlagsOffset = (uint) ((IntPtr.Size == 8) ? 7 : 7);
+            BaseOffset = 0;
+            FirstOffset = 8;
+            CountOffset = 6;
+            FlagsOffset = 7;
             KindOffset = 1;
             // Only these three differ. Name always sits one byte after Type: 17 after 16 on
             // 64-bit, 36 after 35 on 32-bit.

@@ -7,8 +7,7 @@ namespace ILTools
 
         public SwitchInstruction(int offset, System.Reflection.Emit.OpCode opCode, int[] deltas) : base(offset, opCode)
         {
-            SwitchInstruction instruction = this;
-            instruction.m_deltas = deltas;
+            this.m_deltas = deltas;
         }
 
         public int[] TargetOffsets
@@ -23,20 +22,20 @@ namespace ILTools
                     // One opcode byte, a four-byte count and four bytes per delta; deltas count
                     // from the next instruction. Three cases at offset 10: size 17, so delta 5
                     // targets 32.
-                    int num2 = ((4 * length) + 1) + 4;
+                    int size = ((4 * length) + 1) + 4;
                     this.m_targetOffsets = new int[length];
                     for (int i = 0; i < length; i++)
                     {
-                        this.m_targetOffsets[i] = (this.instructionOffset + this.m_deltas[i]) + num2;
+                        this.m_targetOffsets[i] = (this.instructionOffset + this.m_deltas[i]) + size;
                     }
                 }
                 return this.m_targetOffsets;
             }
         }
 
-        public override void Accept(IInstructionVisitor vistor)
+        public override void Accept(IInstructionVisitor visitor)
         {
-            vistor.VisitInlineSwitchInstruction(this);
+            visitor.VisitInlineSwitchInstruction(this);
         }
     }
 }

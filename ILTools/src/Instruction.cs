@@ -22,7 +22,7 @@ namespace ILTools
             this.opCodeValue = opCode;
         }
 
-        public abstract void Accept(IInstructionVisitor vistor);
+        public abstract void Accept(IInstructionVisitor visitor);
 
         public int Offset =>
             this.instructionOffset;

@@ -27,9 +27,9 @@ namespace ILTools
             }
         }
 
-        public override void Accept(IInstructionVisitor vistor)
+        public override void Accept(IInstructionVisitor visitor)
         {
-            vistor.VisitInlineTypeInstruction(this);
+            visitor.VisitInlineTypeInstruction(this);
         }
     }
 }

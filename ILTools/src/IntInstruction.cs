@@ -7,9 +7,9 @@ namespace ILTools
         /// </summary>
         private int int32;
 
-        public override void Accept(IInstructionVisitor vistor)
+        public override void Accept(IInstructionVisitor visitor)
         {
-            vistor.VisitInlineIInstruction(this);
+            visitor.VisitInlineIInstruction(this);
         }
     }
 }

@@ -20,9 +20,8 @@ namespace ILTools
         public int Token =>
             this.token;
 
-        public override void Accept(IInstructionVisitor vistor)
+        public override void Accept(IInstructionVisitor visitor)
         {
-            IInstructionVisitor visitor = vistor;
             visitor.VisitInlineTokInstruction(this);
         }
     }

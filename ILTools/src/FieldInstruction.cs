@@ -20,9 +20,9 @@ namespace ILTools
         public int Token =>
             this.token;
 
-        public override void Accept(IInstructionVisitor vistor)
+        public override void Accept(IInstructionVisitor visitor)
         {
-            vistor.VisitInlineFieldInstruction(this);
+            visitor.VisitInlineFieldInstruction(this);
         }
     }
 }

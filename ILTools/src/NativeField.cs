@@ -23,12 +23,12 @@ namespace ILTools
             // header address, and otherwise Reference stays null.
             if (obj->Kind == NativeKind.Reference)
             {
-                this.Reference = new RecordList(memory, (ulong) obj->Offset);
+                this.Reference = new RecordList(memory, obj->Offset);
             }
         }
 
         public unsafe ulong Offset =>
-            (ulong) this.obj->Offset;
+            this.obj->Offset;
 
         /// <summary>
         /// The image base plus this header's offset: where the header's data lies.

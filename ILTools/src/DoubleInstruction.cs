@@ -7,9 +7,9 @@ namespace ILTools
         /// </summary>
         private double float64;
 
-        public override void Accept(IInstructionVisitor vistor)
+        public override void Accept(IInstructionVisitor visitor)
         {
-            vistor.VisitInlineRInstruction(this);
+            visitor.VisitInlineRInstruction(this);
         }
     }
 }

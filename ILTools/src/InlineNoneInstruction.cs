@@ -5,9 +5,8 @@ namespace ILTools
     /// </summary>
     public class InlineNoneInstruction : Instruction
     {
-        public override void Accept(IInstructionVisitor vistor)
+        public override void Accept(IInstructionVisitor visitor)
         {
-            IInstructionVisitor visitor = vistor;
             visitor.VisitInlineNoneInstruction(this);
         }
     }

@@ -11,14 +11,13 @@ namespace ILTools
         /// </summary>
         public SignatureInstruction(int offset, System.Reflection.Emit.OpCode opCode, int token, ITokenResolver resolver) : base(offset, opCode)
         {
-            SignatureInstruction instruction = this;
             this.resolver = resolver;
-            instruction.token = token;
+            this.token = token;
         }
 
-        public override void Accept(IInstructionVisitor vistor)
+        public override void Accept(IInstructionVisitor visitor)
         {
-            vistor.VisitInlineSigInstruction(this);
+            visitor.VisitInlineSigInstruction(this);
         }
     }
 }

@@ -7,9 +7,8 @@ namespace ILTools
         /// </summary>
         private int targetOffset;
 
-        public override void Accept(IInstructionVisitor vistor)
+        public override void Accept(IInstructionVisitor visitor)
         {
-            IInstructionVisitor visitor = vistor;
             visitor.VisitInlineBrTargetInstruction(this);
         }
     }

@@ -18,23 +18,22 @@ namespace ILTools
         {
             get
             {
-                StringInstruction instruction = this;
                 // Fetched from the resolver on first read and cached; a null result causes a new
                 // lookup.
-                if (instruction.m_string == null)
+                if (this.m_string == null)
                 {
-                    instruction.m_string = instruction.resolver.AsString(Token);
+                    this.m_string = this.resolver.AsString(Token);
                 }
-                return instruction.m_string;
+                return this.m_string;
             }
         }
 
         public int Token =>
             this.token;
 
-        public override void Accept(IInstructionVisitor vistor)
+        public override void Accept(IInstructionVisitor visitor)
         {
-            vistor.VisitInlineStringInstruction(this);
+            visitor.VisitInlineStringInstruction(this);
         }
     }
 }

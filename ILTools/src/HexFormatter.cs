@@ -21,9 +21,7 @@ namespace ILTools
         /// </summary>
         public virtual string Argument(int ordinal)
         {
-            string key = "V_{0}";
-            object[] args = new object[] { ordinal };
-            return string.Format(key, args);
+            return string.Format("V_{0}", ordinal);
         }
     }
 }
