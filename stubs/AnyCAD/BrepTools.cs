@@ -1,4 +1,4 @@
-// Stand-in for the 3D library that 008_cad draws with (AnyCAD.Platform.BrepTools): each builder
+// Stand-in for the 3D library that cad draws with (AnyCAD.Platform.BrepTools): each builder
 // returns a TopoShape whose extent is what its points, or its inputs and the sweep, cover.
 using System;
 using System.Collections.Generic;

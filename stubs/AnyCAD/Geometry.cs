@@ -1,4 +1,4 @@
-// Stand-in for the 3D library that 008_cad draws with (AnyCAD.Platform): vectors, matrices and
+// Stand-in for the 3D library that cad draws with (AnyCAD.Platform): vectors, matrices and
 // shapes that keep the extent of the points they were made from. No modelling kernel, no rendering.
 using System;
 using System.Collections.Generic;

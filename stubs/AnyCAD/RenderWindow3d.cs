@@ -1,4 +1,4 @@
-// Stand-in for the 3D library that 008_cad draws with (AnyCAD.Presentation): the render view
+// Stand-in for the 3D library that cad draws with (AnyCAD.Presentation): the render view
 // holds the nodes shown since the last ClearScene and paints the extent of each as an outline in
 // a front view (x across, z up), scaled to fit the control. No shading, textures, lights or camera.
 using System;
@@ -10,7 +10,7 @@ using AnyCAD.Platform;
 
 namespace AnyCAD.Foundation
 {
-    // 008_cad names this namespace in a using line only; a namespace needs a type to exist.
+    // cad names this namespace in a using line only; a namespace needs a type to exist.
     internal static class NamespaceMarker { }
 }
 

@@ -1,4 +1,4 @@
-// Stand-in for the 3D library that 008_cad draws with (AnyCAD.Platform): scene nodes, styles and
+// Stand-in for the 3D library that cad draws with (AnyCAD.Platform): scene nodes, styles and
 // the global tools. Styles, textures and fonts are kept as given; nothing is shaded or lit.
 using System.Linq;
 

@@ -18,8 +18,6 @@ namespace cad
         /// </summary>
         public void _读Mod(string str)
         {
-            ReadStr str1 = new ReadStr();
-
             renderView.ClearScene();
             // The reader is opened before the try block, so a missing or locked file throws out of
             // this method instead of showing the error box below. It is closed by hand on both the

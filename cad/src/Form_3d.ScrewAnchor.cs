@@ -323,12 +323,11 @@ namespace cad
             // plate radius, not its diameter.
             TopoShape tool = GlobalInstance.BrepTools.MakeCylinder(v3, v4, mppj, mpph, 350);
             FaceStyle style = new FaceStyle();
-            double tt = 0.3;
             var tool_node = renderView.ShowGeometry(tool, ++shapeId);
             // The plate is light grey with alpha 0.3, so the rod inside it stays visible. The
             // style can only be set on the node that ShowGeometry returns, so it has to follow
             // that call.
-            style.SetColor(new ColorValue(0.7529412f, 0.7529412f, 0.7529412f, (float)tt));            
+            style.SetColor(new ColorValue(0.7529412f, 0.7529412f, 0.7529412f, 0.3f));            
             style.SetTransparent(true);
             tool_node.SetFaceStyle(style);
             group.Add(tool);
@@ -338,13 +337,12 @@ namespace cad
         public void _Foundation_Lxm_ggz(double ggzzj, double ggzh, Vector3 v3)
         {          
             FaceStyle style = new FaceStyle();
-            double tt = 0.3;
             // The base is placed ggzh below v3 and the cylinder grows up along +Z, so its top face
             // lies exactly at v3.Z. The radius is half of ggzzj; for example ggzzj = 800 gives a
             // radius of 400.
             TopoShape tool = GlobalInstance.BrepTools.MakeCylinder(new Vector3(v3.X, v3.Y, v3.Z - ggzh), Vector3.UNIT_Z, ggzzj / 2, ggzh, 0);
             var tool_node = renderView.ShowGeometry(tool, ++shapeId);
-            style.SetColor(new ColorValue(0.7529412f, 0.7529412f, 0.7529412f, (float)tt));            
+            style.SetColor(new ColorValue(0.7529412f, 0.7529412f, 0.7529412f, 0.3f));            
             style.SetTransparent(true);
             tool_node.SetFaceStyle(style);
             group.Add(tool);
@@ -404,7 +402,6 @@ namespace cad
             group.Add(bx);
             // A redraw is requested only here, once the section has been added.
             renderView.RequestDraw();
-            return;
         }
     }
 }

@@ -12,16 +12,13 @@ namespace cad
         {
 
             FaceStyle faceStyle = new FaceStyle();
-            double address = 0.3;
-            // The 0.3 default is always replaced: tmd becomes the alpha value of the face colour.
-            address = tmd;
             //圆柱
             TopoShape cylinderShape = GlobalInstance.BrepTools.MakeCylinder(new Vector3(V3.X, V3.Y, V3.Z - Tw_h), new Vector3(a1, a2, 1.0),
                                                                                 Tw_d / 2, Tw_h);
             //圆柱往上升
 
             SceneNode node = renderView.ShowGeometry(cylinderShape, ++shapeId);
-            faceStyle.SetColor(new ColorValue(0.7529412F, 0.7529412F, 0.7529412F, (float)address));//设置颜色和透明度
+            faceStyle.SetColor(new ColorValue(0.7529412F, 0.7529412F, 0.7529412F, (float)tmd));//设置颜色和透明度
 
             faceStyle.SetTransparent(true);
             node.SetFaceStyle(faceStyle);
@@ -33,14 +30,12 @@ namespace cad
         {
 
             FaceStyle faceStyle = new FaceStyle();
-            double address = 0.3;
-            address = tmd;
             //圆柱
             TopoShape cylinderShape = GlobalInstance.BrepTools.MakeCylinder(new Vector3(V3.X, V3.Y, V3.Z - Tw_h), new Vector3(a1, a2, 1.0),
                                                                                 Tw_d / 2, Tw_h);
             SceneNode node = renderView.ShowGeometry(cylinderShape, ++shapeId);
             // This cylinder matches the column above in placement and is only coloured black.
-            faceStyle.SetColor(new ColorValue(0.0f, 0.0f, 0.0f, (float)address));//设置颜色和透明度
+            faceStyle.SetColor(new ColorValue(0.0f, 0.0f, 0.0f, (float)tmd));//设置颜色和透明度
 
             faceStyle.SetTransparent(true);
             node.SetFaceStyle(faceStyle);
@@ -75,14 +70,12 @@ namespace cad
             TopoShape dishShape;
             FaceStyle faceStyle = new FaceStyle();
             PhongMaterial material = new PhongMaterial();
-            double address = 0.3;
-            address = tmd;
             // A cone frustum with base radius Tw_D / 2 at V3.Z - Tw_h, narrowing to Tw_d / 2 at
             // V3.Z. It is always vertical and ignores any column slope.
             dishShape = GlobalInstance.BrepTools.MakeCone(new Vector3(V3.X, V3.Y, V3.Z - Tw_h), new Vector3(0.0, 0, 1.0), Tw_D / 2, Tw_h, Tw_d / 2, 0.0);
             SceneNode node = renderView.ShowGeometry(dishShape, ++shapeId);
 
-            faceStyle.SetColor(new ColorValue(0.7529412F, 0.7529412F, 0.7529412F, (float)address));//设置颜色和透明度
+            faceStyle.SetColor(new ColorValue(0.7529412F, 0.7529412F, 0.7529412F, (float)tmd));//设置颜色和透明度
             faceStyle.SetTransparent(true);
             // The concrete material is applied only when the system has one; otherwise the grey
             // colour is kept.
@@ -99,8 +92,6 @@ namespace cad
         {
 
             FaceStyle faceStyle = new FaceStyle();
-            double address = 0.3;
-            address = tmd;
             TopoShape face = GlobalInstance.BrepTools.MakeRectangle(cw, cw, 0.0, new Coordinate3(new Vector3(V3.X - cw / 2, V3.Y - cw / 2, V3.Z)
                                                                                 , Vector3.UNIT_X, Vector3.UNIT_Y, Vector3.UNIT_Z));
             TopoShape face1 = GlobalInstance.BrepTools.MakeRectangle(kw, kw, 0.0, new Coordinate3(new Vector3(V3.X - kw / 2, V3.Y - kw / 2, V3.Z - kh),
@@ -109,7 +100,7 @@ namespace cad
             // step of the base.
             TopoShape dishShape = GlobalInstance.BrepTools.MakeLoft(face, face1, true);
             SceneNode node = renderView.ShowGeometry(dishShape, ++shapeId);
-            faceStyle.SetColor(new ColorValue(0.7529412F, 0.7529412F, 0.7529412F, (float)address));//设置颜色和透明度
+            faceStyle.SetColor(new ColorValue(0.7529412F, 0.7529412F, 0.7529412F, (float)tmd));//设置颜色和透明度
             faceStyle.SetTransparent(true);
             node.SetFaceStyle(faceStyle);
             group.Add(dishShape);
@@ -118,7 +109,7 @@ namespace cad
             dishShape = GlobalInstance.BrepTools.MakeBox(new Vector3(-kw / 2 + V3.X, -kw / 2 + V3.Y, V3.Z - kh - yh),
                                                          new Vector3(0, 0, 1.0), new Vector3(kw, kw, yh));
             node = renderView.ShowGeometry(dishShape, ++shapeId);
-            faceStyle.SetColor(new ColorValue(0.7529412F, 0.7529412F, 0.7529412F, (float)address));//设置颜色和透明度
+            faceStyle.SetColor(new ColorValue(0.7529412F, 0.7529412F, 0.7529412F, (float)tmd));//设置颜色和透明度
             faceStyle.SetTransparent(true);
             node.SetFaceStyle(faceStyle);
             group.Add(dishShape);
@@ -132,8 +123,6 @@ namespace cad
             TopoShape face1 = new TopoShape();
             TopoShape dishShape = new TopoShape();
             FaceStyle faceStyle = new FaceStyle();
-            double address = 0.3;
-            address = tmd;
             face = GlobalInstance.BrepTools.MakeRectangle(Box_x, Box_y, 0.0, new Coordinate3(new Vector3(V3.X - Box_x / 2, V3.Y - Box_y / 2, V3.Z),
                                                                                                      Vector3.UNIT_X, Vector3.UNIT_Y, Vector3.UNIT_Z));
             // The lower rectangle is shifted by Box_z × ax and Box_z × ay, so the loft leans with
@@ -144,7 +133,7 @@ namespace cad
             dishShape = GlobalInstance.BrepTools.MakeLoft(face, face1, true);
             SceneNode node = renderView.ShowGeometry(dishShape, ++shapeId);
 
-            faceStyle.SetColor(new ColorValue(0.7529412F, 0.7529412F, 0.7529412F, (float)address));//设置颜色和透明度
+            faceStyle.SetColor(new ColorValue(0.7529412F, 0.7529412F, 0.7529412F, (float)tmd));//设置颜色和透明度
             faceStyle.SetTransparent(true);
             node.SetFaceStyle(faceStyle);
             group.Add(dishShape);

@@ -367,38 +367,38 @@ namespace cad
             str = str.Replace(".MOD", ".dat");
             if (System.IO.File.Exists(str))
             {
-                string str__;
+                string line;
                 ReadStr readstr = new ReadStr();
                 StreamReader sr = new StreamReader(str, System.Text.Encoding.UTF8);
                 try
                 {
-                    str__ = sr.ReadLine();
-                    str__ = sr.ReadLine();
-                    readstr.DealString(str__);
+                    line = sr.ReadLine();
+                    line = sr.ReadLine();
+                    readstr.DealString(line);
                     // When the first field of the second line is "503", one extra line is skipped,
                     // so the water-level flag is read one line further down than for other files.
                     if (readstr.result[0] == "503")
-                        str__ = sr.ReadLine();
-                    str__ = sr.ReadLine();
-                    str__ = sr.ReadLine();
-                    str__ = sr.ReadLine();
-                    str__ = sr.ReadLine();
-                    str__ = sr.ReadLine();
-                    str__ = sr.ReadLine();
-                    str__ = sr.ReadLine();
-                    str__ = sr.ReadLine();
-                    str__ = sr.ReadLine();
-                    str__ = sr.ReadLine();
-                    str__ = sr.ReadLine();
-                    str__ = sr.ReadLine();
-                    str__ = sr.ReadLine();
-                    readstr.DealString(str__);
+                        line = sr.ReadLine();
+                    line = sr.ReadLine();
+                    line = sr.ReadLine();
+                    line = sr.ReadLine();
+                    line = sr.ReadLine();
+                    line = sr.ReadLine();
+                    line = sr.ReadLine();
+                    line = sr.ReadLine();
+                    line = sr.ReadLine();
+                    line = sr.ReadLine();
+                    line = sr.ReadLine();
+                    line = sr.ReadLine();
+                    line = sr.ReadLine();
+                    line = sr.ReadLine();
+                    readstr.DealString(line);
                     // dxs is the flag Httj checks; only a value of 1 makes it draw the two
                     // water-level planes.
                     dxs = int.Parse(readstr.result[1]);
-                    str__ = sr.ReadLine();
-                    str__ = sr.ReadLine();
-                    readstr.DealString(str__);
+                    line = sr.ReadLine();
+                    line = sr.ReadLine();
+                    readstr.DealString(line);
                     // The high and low water levels are read in metres and are multiplied by 1000
                     // wherever they are drawn.
                     dxs_g = double.Parse(readstr.result[1]);
@@ -655,17 +655,14 @@ namespace cad
         public void _Zhu_Fang(Vector3 V3, double Box_x, double Box_y, double Box_z, double tmd)
         {
             AnyCAD.Platform.FaceStyle f = new AnyCAD.Platform.FaceStyle();
-            // The preset 0.3 is always replaced by tmd.
-            double tmmtd = 0.3;
-            tmmtd = tmd; //设置土抹面的透镜度
-            AnyCAD.Platform.TopoShape Box_z1 = GlobalInstance.BrepTools.MakeBox(new AnyCAD.Platform.Vector3((-1.0) * Box_x / 2.0 + V3.X, ((-1.0) * Box_y) / 2.0 + V3.Y, V3.Z), new AnyCAD.Platform.Vector3(0.0, 0.0, 1.0), new AnyCAD.Platform.Vector3(Box_x, Box_y, Box_z));
-            AnyCAD.Platform.SceneNode n1 = this.renderView.ShowGeometry(Box_z1, ++this.shapeId);
+            TopoShape box = GlobalInstance.BrepTools.MakeBox(new Vector3(-Box_x / 2.0 + V3.X, -Box_y / 2.0 + V3.Y, V3.Z), new Vector3(0.0, 0.0, 1.0), new Vector3(Box_x, Box_y, Box_z));
+            AnyCAD.Platform.SceneNode n1 = this.renderView.ShowGeometry(box, ++this.shapeId);
 
-            f.SetColor(new AnyCAD.Platform.ColorValue((float)(192.0 / 255.0), (float)(192.0 / 255.0), (float)(192.0 / 255.0), (float)tmmtd));
+            f.SetColor(new AnyCAD.Platform.ColorValue((float)(192.0 / 255.0), (float)(192.0 / 255.0), (float)(192.0 / 255.0), (float)tmd));
             f.SetTransparent(true);
             n1.SetFaceStyle(f);
             // Each box is also added to group, so it is part of whatever group is used for later.
-            group.Add(Box_z1);
+            group.Add(box);
             this.renderView.RequestDraw();
         }
     }

@@ -22,7 +22,7 @@ namespace cad
         public void _bolt_lm(double x, double y, double z,double bd)
         {
             // 底面
-            double ArchHigh = 20+bd;
+            double cornerDiameter = 20+bd;
             double height = 20;
             // Six steps of 60° each. At i = 5 the end point is at 2π, which is corner 0 again, so
             // the six edges close the loop that MakeWire and MakeFace need.
@@ -30,10 +30,10 @@ namespace cad
             TopoShape[] wires = new TopoShape[7];
             for (int i = 0; i < 6; i++)
                 wires[i] = GlobalInstance.BrepTools.MakeLine(
-                    new Vector3(x + Math.Cos(i * angleStep) * ArchHigh / 2,
-                                y + Math.Sin(i * angleStep) * ArchHigh / 2, z),
-                    new Vector3(x + Math.Cos((i + 1) * angleStep) * ArchHigh / 2,
-                                y + Math.Sin((i + 1) * angleStep) * ArchHigh / 2, z));
+                    new Vector3(x + Math.Cos(i * angleStep) * cornerDiameter / 2,
+                                y + Math.Sin(i * angleStep) * cornerDiameter / 2, z),
+                    new Vector3(x + Math.Cos((i + 1) * angleStep) * cornerDiameter / 2,
+                                y + Math.Sin((i + 1) * angleStep) * cornerDiameter / 2, z));
             TopoShapeGroup edgeGroup = new TopoShapeGroup();
             for (int i = 0; i < 6; i++)
                 edgeGroup.Add(wires[i]);

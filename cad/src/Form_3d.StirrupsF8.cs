@@ -1,5 +1,4 @@
 using System;
-using System.IO.Ports;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using AnyCAD.Platform;
